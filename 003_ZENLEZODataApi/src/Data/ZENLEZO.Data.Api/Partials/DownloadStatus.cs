@@ -1,0 +1,7 @@
+using ZENLEZO.Data.LinqToOdata;
+namespace ZENLEZO.Data.Api
+{
+    public partial class DownloadStatus
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Shared.ViewModels
+{
+    public class EquipmentMenuPageViewModel: PageViewModel
+    {
+    }
+}
