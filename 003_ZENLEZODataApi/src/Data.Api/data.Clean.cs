@@ -93,7 +93,7 @@ namespace ZENLEZO.Data.Api
         public FileInfo FileInfo { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("fileRowStatus", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public FileStatus FileRowStatus { get; set; }
+        public FileRowStatus FileRowStatus { get; set; }
     
     }
     
@@ -244,7 +244,7 @@ namespace ZENLEZO.Data.Api
         public Customer2 Customer { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("fileRowStatus", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public FileStatus FileRowStatus { get; set; }
+        public FileRowStatus FileRowStatus { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("institution", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public Institution Institution { get; set; }

@@ -103,9 +103,9 @@ namespace ZENLEZO.DataFlex.Mobile
         {
             await (await ModalPage.Show())
                 .Subscribe(async c => await Device.InvokeOnMainThreadAsync(() => userPreferenceService.Session.CustomerContext = new UserPreferenceService.CustomerContext(c)),
-                canceled: c => userPreferenceService.Session.CustomerContext != null ?
+                onCancelledAfterClose: c => userPreferenceService.Session.CustomerContext != null ?
                     Task.CompletedTask : GetCustomerContext(),
-                failed: c => GetCustomerContext());
+                onFailedAfterClose: c => GetCustomerContext());
         }
 
         public static ZENLEZO.DataFlex.Mobile.Models.AppSettings AppSettings

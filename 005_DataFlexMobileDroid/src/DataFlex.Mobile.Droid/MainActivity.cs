@@ -43,6 +43,7 @@ namespace ZENLEZO.DataFlex.Mobile.Droid
             //Configures the SfPopupLayout for the droid project.
             SfPopupLayoutRenderer.Init();
             LoadApplication(new App());
+            new SumniPayDevice(ApplicationContext);
         }
 
         protected override void OnStart()

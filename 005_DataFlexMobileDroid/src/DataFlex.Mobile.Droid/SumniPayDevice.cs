@@ -15,7 +15,7 @@ namespace ZENLEZO.DataFlex.Mobile.Droid
     public class SumniPayDevice 
     {
         readonly Context context;
-        private static string TAG = "SunmiCardReader";
+        internal static string TAG = "SunmiCardReader";
 
         public static IReadCardOpt opt = null;
         public static IBasicOpt bOpt = null;
@@ -107,6 +107,7 @@ namespace ZENLEZO.DataFlex.Mobile.Droid
             int j = opt.MifareReadBlock(SectorToBlock(0, 1), readbuffer);
             string v = global::System.Text.Encoding.UTF8.GetString(readbuffer, 0, readbuffer.Length);
             v = v.Replace("\0", "");
+            Log.Info(SumniPayDevice.TAG, v);
         }
 
         public override void OnError(int p0, string p1)

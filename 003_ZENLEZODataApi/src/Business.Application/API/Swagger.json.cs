@@ -168,7 +168,7 @@ namespace ZENLEZO.Data.Api {
         public FileInfo FileInfo { get; set; }
         
         [Newtonsoft.Json.JsonPropertyAttribute("fileRowStatus", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public FileStatus FileRowStatus { get; set; }
+        public FileRowStatus FileRowStatus { get; set; }
     
         public F02()
         {

@@ -1,14 +1,7 @@
-using ZENLEZO.DataFlex.Mobile.ViewModels.Position;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Collections.Generic;
-using ZENLEZO.DataFlex.Mobile.Views.UserProfile;
-using ZENLEZO.DataFlex.Mobile.Services.Customer.Interface;
 using Xamarin.Forms.Internals;
-using ZENLEZO.DataFlex.Mobile.Views.Analytics;
-using ZENLEZO.DataFlex.Mobile.Views.Logout;
-using ZENLEZO.DataFlex.Mobile.Views.AssignedCalls;
-using ZENLEZO.DataFlex.Mobile.ResourcesStatic;
 using ZENLEZO.DataFlex.Mobile.ViewModels;
 using ZENLEZO.DataFlex.Mobile.Helpers;
 using Sellenex.Xamarin.Controls;
@@ -17,7 +10,6 @@ using Syncfusion.XForms.EffectsView;
 
 namespace ZENLEZO.DataFlex.Mobile.Layout
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NavigationListView : ContentView
     {
         private void InitializeComponent()

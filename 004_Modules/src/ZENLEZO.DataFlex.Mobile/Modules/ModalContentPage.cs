@@ -146,7 +146,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules
 
         protected override bool OnBackButtonPressed()
         {
-            var result = base.OnBackButtonPressed();
+            var result = true; // handled: the Handler closes the page once cancelled
 
             Handler.Cancelled();
 

@@ -1,7 +1,6 @@
 using IdentityModel.OidcClient;
 using IdentityModel.OidcClient.Browser;
 using ZENLEZO.DataFlex.Mobile.Services;
-using ZENLEZO.DataFlex.Mobile.Views;
 using Xamarin.Forms;
 using System;
 using System.Collections.Generic;
@@ -34,6 +33,7 @@ namespace ZENLEZO.DataFlex.Mobile.Services
 
         public static void OnLoginRedirect(string callbackData)
         {
+            MessagingCenter.Send(Instance, "LoginRedirect", callbackData);
         }
 
         public static void Subscribe(object subscriber, string message, Action<Authenticator> callback) =>
@@ -199,7 +199,7 @@ namespace ZENLEZO.DataFlex.Mobile.Services
                 var browser = DependencyService.Get<IBrowser>(DependencyFetchTarget.GlobalInstance);
                 var options = new OidcClientOptions
                 {
-                    Authority = "https://identity.example",
+                    Authority = App.AppSettings.URL,
                     ClientId = ClientId,
                     Scope = $"openid ZENLEZO.Diamond.Api offline_access",
                     RedirectUri = $"com.zenlezo.dataflex.mobile://oauth2redirect",

@@ -1,7 +1,6 @@
 using System.Net.Http;
 using System.Threading.Tasks;
 using ZENLEZO.Data.Api;
-using ZENLEZO.Data.Api.Utility;
 using System.IdentityModel.Tokens.Jwt;
 using ZENLEZO.DataFlex.Mobile.Models;
 using MvvmHelpers;

@@ -2,21 +2,17 @@ using ZENLEZO.DataFlex.Mobile.Modules;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using ZENLEZO.DataFlex.Mobile.Services; using ZENLEZO.DataFlex.Mobile.Modules.Inspections.Shared.Views;
+using ZENLEZO.DataFlex.Mobile.Services;
 using System.Threading.Tasks;
-using ZENLEZO.DataFlex.Mobile.Views;
 using ZENLEZO.DataFlex.Mobile.Modules.People.Shared.Views;
 using ZENLEZO.DataFlex.Mobile.Modules.Equipment.Shared.Views;
 using ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.Views;
 using ZENLEZO.DataFlex.Mobile.Modules.EnhanceOne.Shared.Views;
 using ZENLEZO.DataFlex.Mobile.Modules.OpticAI.Shared.Views;
-using ZENLEZO.DataFlex.Mobile.Modules.Inspections.Shared.Views.Training;
 using MvvmHelpers;
-using Sellenex.Xamarin.FluentValidation.Resources;
-using ZENLEZO.DataFlex.Mobile.Modules.Inspections.Shared.Views.Learn;
 using Sellenex.Xamarin.Services;
-using ZENLEZO.DataFlex.Mobile.Modules.Admin.Shared;
 using System.Linq.Expressions;
+using System.Linq;
 using Xamarin.Essentials;
 using System.Runtime.CompilerServices;
 using ZENLEZO.DataFlex.Mobile.Modules.Equipment;
@@ -113,6 +109,9 @@ namespace ZENLEZO.DataFlex.Mobile.Services
         {
             return navigationAreas[menuName];
         }
+
+        public IEnumerable<Grouping<string, NavigationItem>> Areas => navigationAreas["MainMenu"].Where(w => w.IsVisible && w.PageArgs?.Length > 0 && navigationAreas.ContainsKey((string)w.PageArgs[0]))
+            .Select(s => new Grouping<string, NavigationItem>(s.Title, navigationAreas[(string)s.PageArgs[0]].Where(w => w.IsVisible && w.PageType != null)));
 
 
         public class NavigationItem : BaseViewModel

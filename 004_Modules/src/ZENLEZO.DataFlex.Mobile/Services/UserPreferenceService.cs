@@ -86,7 +86,7 @@ namespace ZENLEZO.DataFlex.Mobile.Services
             {
                 apiDataService.ApiConfigurationUserpreferencePostAsync(new SetUserPreferenceCommand
                 {
-                    UserId = AccountService.Profile!.UserId,
+                    UserId = AccountService.Profile.UserId,
                     ClientId = "ZENLEZO.DataFlex.Mobile",
                     Preferences = JsonConvert.SerializeObject(Session)
                 });

@@ -5,10 +5,10 @@ using Android.Runtime;
 namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 	
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenvotra.pay.hardware.aidlv2.emv']/interface[@name='EMVListenerV2']"
-	[Register ("com/zenvotra/pay/hardware/aidlv2/emv/EMVListenerV2", DoNotGenerateAcw=true)]
+	[Register ("com/sunmi/pay/hardware/aidlv2/emv/EMVListenerV2", DoNotGenerateAcw=true)]
 	internal class IEMVListenerV2Invoker : global::Java.Lang.Object, global::Com.SolroTra.Hardware.Aidlv2.Emv.IEMVListenerV2, global::Android.OS.IInterface {
 		
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/zenvotra/pay/hardware/aidlv2/emv/EMVListenerV2", typeof (IEMVListenerV2Invoker));
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/sunmi/pay/hardware/aidlv2/emv/EMVListenerV2", typeof (IEMVListenerV2Invoker));
 		
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -43,7 +43,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.zenvotra.pay.hardware.aidlv2.emv.EMVListenerV2"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.sunmi.pay.hardware.aidlv2.emv.EMVListenerV2"));
 			return handle;
 		}
 

@@ -13,7 +13,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Syncfusion.GridCommon.ScrollAxis;
-using Syncfusion.GridCommon.Utility;
 using Syncfusion.TreeView.Engine;
 using Syncfusion.XForms.TreeView;
 using Color = Android.Graphics.Color;

@@ -16,11 +16,8 @@ using Syncfusion.TreeView.Mapping;
 using Syncfusion.XForms.Android.Core;
 using static Syncfusion.Android.TreeView.TreeViewLayoutManager;
 using Android.Graphics;
-using Android.Graphics.Drawables;
 using ChildPropertyDescritpor = Syncfusion.XForms.TreeView.ChildPropertyDescritpor;
 using Syncfusion.Android.TreeView.Control.Helpers;
-using Syncfusion.Android.TreeView.Control.Handlers;
-using Syncfusion.Android.TreeView.Animator;
 
 namespace Syncfusion.XForms.Android.TreeView
 {

@@ -168,7 +168,7 @@ namespace ZENLEZO.Data.Api
         public FileInfo FileInfo { get; set; }
     
         [Newtonsoft.Json.JsonProperty("fileRowStatus", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public FileStatus FileRowStatus { get; set; }
+        public FileRowStatus FileRowStatus { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v12.0.0.2)")]

@@ -35,7 +35,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Details
         private AsyncCommand confirmCommand;
         private ToastService toastService = DependencyService.Resolve<ToastService>();
         private EquipmentAttachmentDTO attachment;
-        public bool ErrorPosting;
+        public bool ErrorPosting { get; set; }
 
         public async Task SearchEquipment()
         {

@@ -7,6 +7,18 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.OpticAI.RequestFuel
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class RequestRefuelPage : ContentPage
     {
+        public RequestRefuelPage()
+        {
+            InitializeComponent();
+            listView.ItemTemplate = new DataTemplate(CreatePumpCell);
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            (BindingContext as ViewModel).Initialize();
+        }
+
         private ViewCell CreatePumpCell()
         {
             var iconColor = Color.FromHex("#22334F");

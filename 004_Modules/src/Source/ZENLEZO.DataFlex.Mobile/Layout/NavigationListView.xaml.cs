@@ -3,14 +3,8 @@ using Xamarin.Forms.Xaml;
 
 namespace ZENLEZO.DataFlex.Mobile.Layout
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NavigationListView : ContentView
     {
-        public NavigationListView()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate CreateGroupTemplate()
         {
             return new DataTemplate(() =>

@@ -6,7 +6,6 @@ namespace ZENLEZO.DataFlex.Mobile.Droid {
     /// <summary>
     ///  Wrapper class to expose properly cased resource IDs.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.3.0.26")]
     public partial class Resource {
         static Resource() {
             global::Android.Runtime.ResourceIdManager.UpdateIdValues();

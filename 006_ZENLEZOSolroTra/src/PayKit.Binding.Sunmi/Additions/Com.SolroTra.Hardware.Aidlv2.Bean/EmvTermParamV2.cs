@@ -248,21 +248,21 @@ namespace Com.SolroTra.Hardware.Aidlv2.Bean
             get => _members.JniPeerType.PeerReference.Handle;
         }
 
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public override JniPeerMembers JniPeerMembers
         {
             get => _members;
         }
 
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected override IntPtr ThresholdClass
         {
             get => _members.JniPeerType.PeerReference.Handle;
         }
 
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         protected override Type ThresholdType
         {

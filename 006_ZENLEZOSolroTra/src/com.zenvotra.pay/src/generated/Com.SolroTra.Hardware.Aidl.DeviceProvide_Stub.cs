@@ -22,70 +22,70 @@ namespace Com.SolroTra.Hardware.Aidl {
 	/// <para>The base implementation stub of <c>DeviceProvide</c> , You need to inherit this class and override the interface method. </para>
 	/// </summary>
 	/// <java-name>com/zenvotra/pay/hardware/aidl/DeviceProvide$Stub</java-name>
-	[Register ("com/zenvotra/pay/hardware/aidl/DeviceProvide$Stub", DoNotGenerateAcw=true)]
+	[Register ("com/sunmi/pay/hardware/aidl/DeviceProvide$Stub", DoNotGenerateAcw=true)]
 	public abstract class DeviceProvideStub : global::Android.OS.Binder, global::Com.SolroTra.Hardware.Aidl.IDeviceProvide
 	{
 		[Register ("setBinder", "(Landroid/os/IBinder;)I", "GetSetBinder_Landroid_os_IBinder_Handler")]
 		public abstract int SetBinder (global::Android.OS.IBinder p0);
 
 		public abstract global::Com.SolroTra.Hardware.Aidl.System.IBasicOpt BasicOpt {
-			[Register ("getBasicOpt", "()Lcom/zenvotra/pay/hardware/aidl/system/BasicOpt;", "GetGetBasicOptHandler")] get;
+			[Register ("getBasicOpt", "()Lcom/sunmi/pay/hardware/aidl/system/BasicOpt;", "GetGetBasicOptHandler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidlv2.System.IBasicOptV2 BasicOptV2 {
-			[Register ("getBasicOptV2", "()Lcom/zenvotra/pay/hardware/aidlv2/system/BasicOptV2;", "GetGetBasicOptV2Handler")] get;
+			[Register ("getBasicOptV2", "()Lcom/sunmi/pay/hardware/aidlv2/system/BasicOptV2;", "GetGetBasicOptV2Handler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidl.Emv.IEMVOpt EMVOpt {
-			[Register ("getEMVOpt", "()Lcom/zenvotra/pay/hardware/aidl/emv/EMVOpt;", "GetGetEMVOptHandler")] get;
+			[Register ("getEMVOpt", "()Lcom/sunmi/pay/hardware/aidl/emv/EMVOpt;", "GetGetEMVOptHandler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidlv2.Emv.IEMVOptV2 EMVOptV2 {
-			[Register ("getEMVOptV2", "()Lcom/zenvotra/pay/hardware/aidlv2/emv/EMVOptV2;", "GetGetEMVOptV2Handler")] get;
+			[Register ("getEMVOptV2", "()Lcom/sunmi/pay/hardware/aidlv2/emv/EMVOptV2;", "GetGetEMVOptV2Handler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidlv2.Etc.IETCOptV2 ETCOptV2 {
-			[Register ("getETCOptV2", "()Lcom/zenvotra/pay/hardware/aidlv2/etc/ETCOptV2;", "GetGetETCOptV2Handler")] get;
+			[Register ("getETCOptV2", "()Lcom/sunmi/pay/hardware/aidlv2/etc/ETCOptV2;", "GetGetETCOptV2Handler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidl.Pinpad.IPinPadOpt PinPadOpt {
-			[Register ("getPinPadOpt", "()Lcom/zenvotra/pay/hardware/aidl/pinpad/PinPadOpt;", "GetGetPinPadOptHandler")] get;
+			[Register ("getPinPadOpt", "()Lcom/sunmi/pay/hardware/aidl/pinpad/PinPadOpt;", "GetGetPinPadOptHandler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidlv2.Pinpad.IPinPadOptV2 PinPadOptV2 {
-			[Register ("getPinPadOptV2", "()Lcom/zenvotra/pay/hardware/aidlv2/pinpad/PinPadOptV2;", "GetGetPinPadOptV2Handler")] get;
+			[Register ("getPinPadOptV2", "()Lcom/sunmi/pay/hardware/aidlv2/pinpad/PinPadOptV2;", "GetGetPinPadOptV2Handler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidl.Print.IPrinterOpt PrinterOpt {
-			[Register ("getPrinterOpt", "()Lcom/zenvotra/pay/hardware/aidl/print/PrinterOpt;", "GetGetPrinterOptHandler")] get;
+			[Register ("getPrinterOpt", "()Lcom/sunmi/pay/hardware/aidl/print/PrinterOpt;", "GetGetPrinterOptHandler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidlv2.Print.IPrinterOptV2 PrinterOptV2 {
-			[Register ("getPrinterOptV2", "()Lcom/zenvotra/pay/hardware/aidlv2/print/PrinterOptV2;", "GetGetPrinterOptV2Handler")] get;
+			[Register ("getPrinterOptV2", "()Lcom/sunmi/pay/hardware/aidlv2/print/PrinterOptV2;", "GetGetPrinterOptV2Handler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidl.Readcard.IReadCardOpt ReadCardOpt {
-			[Register ("getReadCardOpt", "()Lcom/zenvotra/pay/hardware/aidl/readcard/ReadCardOpt;", "GetGetReadCardOptHandler")] get;
+			[Register ("getReadCardOpt", "()Lcom/sunmi/pay/hardware/aidl/readcard/ReadCardOpt;", "GetGetReadCardOptHandler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidlv2.Readcard.IReadCardOptV2 ReadCardOptV2 {
-			[Register ("getReadCardOptV2", "()Lcom/zenvotra/pay/hardware/aidlv2/readcard/ReadCardOptV2;", "GetGetReadCardOptV2Handler")] get;
+			[Register ("getReadCardOptV2", "()Lcom/sunmi/pay/hardware/aidlv2/readcard/ReadCardOptV2;", "GetGetReadCardOptV2Handler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidl.Security.ISecurityOpt SecurityOpt {
-			[Register ("getSecurityOpt", "()Lcom/zenvotra/pay/hardware/aidl/security/SecurityOpt;", "GetGetSecurityOptHandler")] get;
+			[Register ("getSecurityOpt", "()Lcom/sunmi/pay/hardware/aidl/security/SecurityOpt;", "GetGetSecurityOptHandler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidlv2.Security.ISecurityOptV2 SecurityOptV2 {
-			[Register ("getSecurityOptV2", "()Lcom/zenvotra/pay/hardware/aidlv2/security/SecurityOptV2;", "GetGetSecurityOptV2Handler")] get;
+			[Register ("getSecurityOptV2", "()Lcom/sunmi/pay/hardware/aidlv2/security/SecurityOptV2;", "GetGetSecurityOptV2Handler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidl.Tax.ITaxOpt TaxOpt {
-			[Register ("getTaxOpt", "()Lcom/zenvotra/pay/hardware/aidl/tax/TaxOpt;", "GetGetTaxOptHandler")] get;
+			[Register ("getTaxOpt", "()Lcom/sunmi/pay/hardware/aidl/tax/TaxOpt;", "GetGetTaxOptHandler")] get;
 		}
 
 		public abstract global::Com.SolroTra.Hardware.Aidlv2.Tax.ITaxOptV2 TaxOptV2 {
-			[Register ("getTaxOptV2", "()Lcom/zenvotra/pay/hardware/aidlv2/tax/TaxOptV2;", "GetGetTaxOptV2Handler")] get;
+			[Register ("getTaxOptV2", "()Lcom/sunmi/pay/hardware/aidlv2/tax/TaxOptV2;", "GetGetTaxOptV2Handler")] get;
 		}
 
 		internal static new IntPtr class_ref {
@@ -112,7 +112,7 @@ namespace Com.SolroTra.Hardware.Aidl {
 			get { return _members.ManagedPeerType; }
 		}
 
-		static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/zenvotra/pay/hardware/aidl/DeviceProvide$Stub", typeof (DeviceProvideStub));
+		static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/sunmi/pay/hardware/aidl/DeviceProvide$Stub", typeof (DeviceProvideStub));
 
 		protected DeviceProvideStub (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -151,13 +151,13 @@ public unsafe DeviceProvideStub () : base (IntPtr.Zero, JniHandleOwnership.DoNot
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenvotra.pay.hardware.aidl']/class[@name='DeviceProvide.Stub']/method[@name='asInterface' and count(parameter)=1 and parameter[1][@type='android.os.IBinder']]"
-		[Register ("asInterface", "(Landroid/os/IBinder;)Lcom/zenvotra/pay/hardware/aidl/DeviceProvide;", "")]
+		[Register ("asInterface", "(Landroid/os/IBinder;)Lcom/sunmi/pay/hardware/aidl/DeviceProvide;", "")]
 		public static unsafe global::Com.SolroTra.Hardware.Aidl.IDeviceProvide? AsInterface (global::Android.OS.IBinder? obj)
 		{
 			try  {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod ("asInterface.(Landroid/os/IBinder;)Lcom/zenvotra/pay/hardware/aidl/DeviceProvide;", __args);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("asInterface.(Landroid/os/IBinder;)Lcom/sunmi/pay/hardware/aidl/DeviceProvide;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.SolroTra.Hardware.Aidl.IDeviceProvide> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (obj);

@@ -1,7 +1,7 @@
 using ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings;
 using ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage;
 using ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.Views;
-using ZENLEZO.DataFlex.Mobile.Services.NavigationAreasService;
+using static ZENLEZO.DataFlex.Mobile.Services.NavigationAreasService;
 using System.Collections.Generic;
 
 namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase
@@ -34,7 +34,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase
                 Description = "View and Manage meter readings",
                 SvgIcon = "Images/Modules/Maintenance/meter.svg",
                 PageType = typeof(SelectMeterPage),
-                PageArgs = new object[] { nameof(SelectMeterPage.ModeOfOperation.MeterReadings) }
+                PageArgs = new object[] { nameof(SelectMeterPageType.MeterReadings) }
             });
             items.Add(new NavigationItem()
             {
@@ -49,7 +49,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase
                 Description = "Assign Coordinates to meter",
                 SvgIcon = "Images/Modules/Maintenance/meter.svg",
                 PageType = typeof(SelectMeterPage),
-                PageArgs = new object[] { nameof(SelectMeterPage.ModeOfOperation.MeterLocation)}
+                PageArgs = new object[] { nameof(SelectMeterPageType.MeterLocation)}
             });
             return items;
         }

@@ -81,7 +81,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.TankInventoryPage
 
         public async Task AddNew()
         {
-            await NavigationService.PushModalAsync(new ManageTankInventoryPage(SelectedTank, TankInventory.OrderByDescending(t => t.DateTime).FirstOrDefault()));
+            await NavigationService.PushModalAsync(new ManageTankInventoryPage.ManageTankInventoryPage(SelectedTank, TankInventory.OrderByDescending(t => t.DateTime).FirstOrDefault()));
         }
 
         #region ItemTapped

@@ -15,7 +15,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Collections.Specialized;
-using Syncfusion.XForms.TextInputLayout;
 using Syncfusion.XForms.Buttons;
 using ZENLEZO.DataFlex.Mobile.Models;
 

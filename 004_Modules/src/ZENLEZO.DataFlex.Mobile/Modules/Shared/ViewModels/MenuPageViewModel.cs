@@ -1,9 +1,7 @@
 using ZENLEZO.DataFlex.Mobile.Layout;
-using ZENLEZO.DataFlex.Mobile.Modules.Comercial.Reporting;
 using ZENLEZO.DataFlex.Mobile.Modules.Shared.Views;
 using ZENLEZO.DataFlex.Mobile.Services;
-using ZENLEZO.DataFlex.Mobile.Services.NavigationAreasService;
-using ZENLEZO.DataFlex.Mobile.Views.InputModals;
+using static ZENLEZO.DataFlex.Mobile.Services.NavigationAreasService;
 
 using MvvmHelpers;
 using MvvmHelpers.Commands;

@@ -1,5 +1,4 @@
 using ZENLEZO.DataFlex.Mobile.Helpers;
-using ZENLEZO.DataFlex.Mobile.Modules.Comercial.Reporting;
 using ZENLEZO.DataFlex.Mobile.Modules.Shared.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,5 @@
 using Sellenex.Xamarin.FluentValidation;
 using ZENLEZO.Data.Api;
-using ZENLEZO.DataFlex.Mobile.Properties;
 using ZENLEZO.DataFlex.Mobile.Services;
 using MvvmHelpers;
 using System;
@@ -8,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using Xamarin.Plugins.FluentValidation;
 
 namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Shared.Modals.VehicleSearch
 {

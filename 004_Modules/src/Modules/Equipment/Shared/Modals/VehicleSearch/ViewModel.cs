@@ -1,5 +1,4 @@
 using ZENLEZO.Data.Api;
-using ZENLEZO.DataFlex.Mobile.Properties;
 using MvvmHelpers;
 using MvvmHelpers.Commands;
 using System.Threading.Tasks;

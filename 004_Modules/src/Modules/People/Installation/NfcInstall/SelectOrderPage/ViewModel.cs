@@ -6,8 +6,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Sellenex.Xamarin.Services;
 using ZENLEZO.Data.Api;
-using ZENLEZO.DataFlex.Mobile.Modules.People.Installation.NfcInstall.NfcDisplay;
-using ZENLEZO.DataFlex.Mobile.Modules.People.Installation.Shared;
 using ZENLEZO.DataFlex.Mobile.Services;
 using Microsoft.AppCenter.Crashes;
 using MvvmHelpers;
@@ -130,15 +128,15 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.People.Installation.NfcInstall.SelectO
 
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    PersonProductSuiteOrders.AddRange(items, notifyCollectionChangedAction: NotifyCollectionChangedAction.Add);
+                    PersonProductSuiteOrders.AddRange(items, notificationMode: NotifyCollectionChangedAction.Add);
                 });
 
-                toastService.ShowMessage($"Loaded {items.Count()} more items", ToastService.ToastType.Info, okayText: null, millisecondsTimeout: 2000);
+                toastService.ShowMessage($"Loaded {items.Count()} more items", ToastService.ToastType.Info, duration: 2000);
             }
             catch (Exception ex)
             {
                 canLoadMore = false;
-                toastService.ShowMessage(ex.Message, ToastService.ToastType.Error, okayText: null, millisecondsTimeout: 2000);
+                toastService.ShowMessage(ex.Message, ToastService.ToastType.Error, duration: 2000);
                 Crashes.TrackError(ex);
             }
             finally
@@ -180,15 +178,15 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.People.Installation.NfcInstall.SelectO
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     PersonProductSuiteOrders.Clear();
-                    PersonProductSuiteOrders.AddRange(items, notifyCollectionChangedAction: NotifyCollectionChangedAction.Add);
+                    PersonProductSuiteOrders.AddRange(items, notificationMode: NotifyCollectionChangedAction.Add);
                 });
 
-                toastService.ShowMessage($"Loaded {items.Count()} more items", ToastService.ToastType.Info, okayText: null, millisecondsTimeout: 2000);
+                toastService.ShowMessage($"Loaded {items.Count()} more items", ToastService.ToastType.Info, duration: 2000);
             }
             catch (Exception ex)
             {
                 canLoadMore = false;
-                toastService.ShowMessage(ex.Message, ToastService.ToastType.Error, okayText: null, millisecondsTimeout: 2000);
+                toastService.ShowMessage(ex.Message, ToastService.ToastType.Error, duration: 2000);
                 Crashes.TrackError(ex);
             }
             finally
@@ -234,7 +232,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.People.Installation.NfcInstall.SelectO
             {
                 toastService.ShowMessage("Please select a person Product Suite Order... ",
                     ToastService.ToastType.Warning,
-                    millisecondsTimeout: 2000);
+                    duration: 2000);
             }
 
             await NavigationService.PushModalAsync(

@@ -2,12 +2,8 @@ using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ZENLEZO.DataFlex.Mobile.Modules.Shared;
-using ZENLEZO.DataFlex.Mobile.Mosule.Shared.Resources.Language;
-using ZENLEZO.DataFlex.Mobile.Installation;
 using ZENLEZO.DataFlex.Mobile.Modules.OpticAI.Shared.ViewModels;
 using ZENLEZO.DataFlex.Mobile.Modules.Shared.Controls;
-using ZENLEZO.DataFlex.Mobile.Storage;
-using ZENLEZO.DataFlex.Mobile.Translations;
 
 namespace ZENLEZO.DataFlex.Mobile.Modules.OpticAI.Shared.Views
 {

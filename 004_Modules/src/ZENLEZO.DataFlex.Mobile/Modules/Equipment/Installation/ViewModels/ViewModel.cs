@@ -36,7 +36,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Installation.ViewModels
         public string ICCID { get; set; }
 
         public bool ShowResults { get; set; }
-        public bool ErrorPosting = false;
+        public bool ErrorPosting { get; set; } = false;
         public bool VehicleSearchVisible { get; set; } = true;
         public bool VehicleNotFound { get; set; }
         public bool DetailsVisible { get; set; }

@@ -2,8 +2,6 @@ using System;
 using ZENLEZO.Data.Api;
 using ZENLEZO.DataFlex.Mobile.Services;
 using Xamarin.Forms;
-using ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.ListViewIconButton;
-using ZENLEZO.DataFlex.Mobile.Resources;
 using ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.Modals.DepotSelect;
 using Syncfusion.ListView.XForms;
 using Sellenex.Xamarin.Services;
@@ -174,7 +172,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
                     url = $"{url}/GetTanksByLocation?Longitude={currentLocation.Longitude}&Latitude={currentLocation.Latitude}";
                 }
                 
-                var items = await dataService.Query(url, query =>
+                var items = await dataService.Query<TankDTO>(url, query =>
                 {
                     query = query.OrderBy(o => o.Name)
                         .Skip(tanks.Count)

@@ -1,7 +1,6 @@
 using Android.Graphics;
 using Android.Views;
 using Syncfusion.Android.TreeView.Control.Helpers;
-using Syncfusion.Android.TreeView.Control.Renderers;
 using Syncfusion.TreeView.Engine;
 using Syncfusion.XForms.Android.EffectsView;
 using Syncfusion.XForms.TreeView;

@@ -1,9 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using Syncfusion.XForms.ComboBox;
 using ZXing.Net.Mobile.Forms;
-using ZENLEZO.DataFlex.Mobile.Modules.FieldStomping;
 
 namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SetMeterLocation {
     [XamlCompilation(XamlCompilationOptions.Compile)]

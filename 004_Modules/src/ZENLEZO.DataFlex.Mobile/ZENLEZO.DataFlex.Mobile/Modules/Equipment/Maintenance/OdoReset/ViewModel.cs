@@ -43,7 +43,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Maintenance.OdoReset
 
         }
         EquipmentAttachmentDTO attachment;
-        public bool ErrorPosting;
+        public bool ErrorPosting { get; set; }
         public async Task SearchEquipment()
         {
 

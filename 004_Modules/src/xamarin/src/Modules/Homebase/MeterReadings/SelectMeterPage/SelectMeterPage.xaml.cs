@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 using System;
 using Sellenex.Xamarin.FluentValidation;
 using System.Threading.Tasks;
-using ZENLEZO.Data.Api.Services;
 
 namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
 {

@@ -5,10 +5,10 @@ using Java.Interop;
 
 namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 
-	[global::Android.Runtime.Register ("com/zenvotra/pay/hardware/aidlv2/emv/EMVOptV2", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/sunmi/pay/hardware/aidlv2/emv/EMVOptV2", DoNotGenerateAcw=true)]
 	internal class IEMVOptV2Invoker : global::Java.Lang.Object, IEMVOptV2 {
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenvotra/pay/hardware/aidlv2/emv/EMVOptV2", typeof (IEMVOptV2Invoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/sunmi/pay/hardware/aidlv2/emv/EMVOptV2", typeof (IEMVOptV2Invoker));
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -43,7 +43,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-				        JNIEnv.GetClassNameFromInstance (handle), "com.zenvotra.pay.hardware.aidlv2.emv.EMVOptV2"));
+				        JNIEnv.GetClassNameFromInstance (handle), "com.sunmi.pay.hardware.aidlv2.emv.EMVOptV2"));
 			return handle;
 		}
 
@@ -110,7 +110,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		public unsafe int AddAid (global::Com.SolroTra.Hardware.Aidlv2.Bean.AidV2 p0)
 		{
 			if (id_addAid_Lcom_solrotra_hardware_aidlv2_bean_AidV2_ == IntPtr.Zero)
-				id_addAid_Lcom_solrotra_hardware_aidlv2_bean_AidV2_ = JNIEnv.GetMethodID (class_ref, "addAid", "(Lcom/zenvotra/pay/hardware/aidlv2/bean/AidV2;)I");
+				id_addAid_Lcom_solrotra_hardware_aidlv2_bean_AidV2_ = JNIEnv.GetMethodID (class_ref, "addAid", "(Lcom/sunmi/pay/hardware/aidlv2/bean/AidV2;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			int __ret = JNIEnv.CallIntMethod  (Handle, id_addAid_Lcom_solrotra_hardware_aidlv2_bean_AidV2_, __args);
@@ -139,7 +139,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		public unsafe int AddCapk (global::Com.SolroTra.Hardware.Aidlv2.Bean.CapkV2 p0)
 		{
 			if (id_addCapk_Lcom_solrotra_hardware_aidlv2_bean_CapkV2_ == IntPtr.Zero)
-				id_addCapk_Lcom_solrotra_hardware_aidlv2_bean_CapkV2_ = JNIEnv.GetMethodID (class_ref, "addCapk", "(Lcom/zenvotra/pay/hardware/aidlv2/bean/CapkV2;)I");
+				id_addCapk_Lcom_solrotra_hardware_aidlv2_bean_CapkV2_ = JNIEnv.GetMethodID (class_ref, "addCapk", "(Lcom/sunmi/pay/hardware/aidlv2/bean/CapkV2;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			int __ret = JNIEnv.CallIntMethod  (Handle, id_addCapk_Lcom_solrotra_hardware_aidlv2_bean_CapkV2_, __args);
@@ -168,7 +168,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		public unsafe int AddDrlLimitSet (global::Com.SolroTra.Hardware.Aidlv2.Bean.DrlV2 p0)
 		{
 			if (id_addDrlLimitSet_Lcom_solrotra_hardware_aidlv2_bean_DrlV2_ == IntPtr.Zero)
-				id_addDrlLimitSet_Lcom_solrotra_hardware_aidlv2_bean_DrlV2_ = JNIEnv.GetMethodID (class_ref, "addDrlLimitSet", "(Lcom/zenvotra/pay/hardware/aidlv2/bean/DrlV2;)I");
+				id_addDrlLimitSet_Lcom_solrotra_hardware_aidlv2_bean_DrlV2_ = JNIEnv.GetMethodID (class_ref, "addDrlLimitSet", "(Lcom/sunmi/pay/hardware/aidlv2/bean/DrlV2;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			int __ret = JNIEnv.CallIntMethod  (Handle, id_addDrlLimitSet_Lcom_solrotra_hardware_aidlv2_bean_DrlV2_, __args);
@@ -197,7 +197,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		public unsafe int AddRevocList (global::Com.SolroTra.Hardware.Aidlv2.Bean.RevocListV2 p0)
 		{
 			if (id_addRevocList_Lcom_solrotra_hardware_aidlv2_bean_RevocListV2_ == IntPtr.Zero)
-				id_addRevocList_Lcom_solrotra_hardware_aidlv2_bean_RevocListV2_ = JNIEnv.GetMethodID (class_ref, "addRevocList", "(Lcom/zenvotra/pay/hardware/aidlv2/bean/RevocListV2;)I");
+				id_addRevocList_Lcom_solrotra_hardware_aidlv2_bean_RevocListV2_ = JNIEnv.GetMethodID (class_ref, "addRevocList", "(Lcom/sunmi/pay/hardware/aidlv2/bean/RevocListV2;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			int __ret = JNIEnv.CallIntMethod  (Handle, id_addRevocList_Lcom_solrotra_hardware_aidlv2_bean_RevocListV2_, __args);
@@ -377,7 +377,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		public unsafe int DeleteRevocList (global::Com.SolroTra.Hardware.Aidlv2.Bean.RevocListV2 p0)
 		{
 			if (id_deleteRevocList_Lcom_solrotra_hardware_aidlv2_bean_RevocListV2_ == IntPtr.Zero)
-				id_deleteRevocList_Lcom_solrotra_hardware_aidlv2_bean_RevocListV2_ = JNIEnv.GetMethodID (class_ref, "deleteRevocList", "(Lcom/zenvotra/pay/hardware/aidlv2/bean/RevocListV2;)I");
+				id_deleteRevocList_Lcom_solrotra_hardware_aidlv2_bean_RevocListV2_ = JNIEnv.GetMethodID (class_ref, "deleteRevocList", "(Lcom/sunmi/pay/hardware/aidlv2/bean/RevocListV2;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			int __ret = JNIEnv.CallIntMethod  (Handle, id_deleteRevocList_Lcom_solrotra_hardware_aidlv2_bean_RevocListV2_, __args);
@@ -945,7 +945,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		public unsafe int SetTerminalParam (global::Com.SolroTra.Hardware.Aidlv2.Bean.EmvTermParamV2 p0)
 		{
 			if (id_setTerminalParam_Lcom_solrotra_hardware_aidlv2_bean_EmvTermParamV2_ == IntPtr.Zero)
-				id_setTerminalParam_Lcom_solrotra_hardware_aidlv2_bean_EmvTermParamV2_ = JNIEnv.GetMethodID (class_ref, "setTerminalParam", "(Lcom/zenvotra/pay/hardware/aidlv2/bean/EmvTermParamV2;)I");
+				id_setTerminalParam_Lcom_solrotra_hardware_aidlv2_bean_EmvTermParamV2_ = JNIEnv.GetMethodID (class_ref, "setTerminalParam", "(Lcom/sunmi/pay/hardware/aidlv2/bean/EmvTermParamV2;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			int __ret = JNIEnv.CallIntMethod  (Handle, id_setTerminalParam_Lcom_solrotra_hardware_aidlv2_bean_EmvTermParamV2_, __args);
@@ -1142,7 +1142,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		public unsafe void TransactProcess (global::Com.SolroTra.Hardware.Aidlv2.Bean.EMVTransDataV2 p0, global::Com.SolroTra.Hardware.Aidlv2.Emv.IEMVListenerV2 p1)
 		{
 			if (id_transactProcess_Lcom_solrotra_hardware_aidlv2_bean_EMVTransDataV2_Lcom_solrotra_hardware_aidlv2_emv_EMVListenerV2_ == IntPtr.Zero)
-				id_transactProcess_Lcom_solrotra_hardware_aidlv2_bean_EMVTransDataV2_Lcom_solrotra_hardware_aidlv2_emv_EMVListenerV2_ = JNIEnv.GetMethodID (class_ref, "transactProcess", "(Lcom/zenvotra/pay/hardware/aidlv2/bean/EMVTransDataV2;Lcom/zenvotra/pay/hardware/aidlv2/emv/EMVListenerV2;)V");
+				id_transactProcess_Lcom_solrotra_hardware_aidlv2_bean_EMVTransDataV2_Lcom_solrotra_hardware_aidlv2_emv_EMVListenerV2_ = JNIEnv.GetMethodID (class_ref, "transactProcess", "(Lcom/sunmi/pay/hardware/aidlv2/bean/EMVTransDataV2;Lcom/sunmi/pay/hardware/aidlv2/emv/EMVListenerV2;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
@@ -1171,7 +1171,7 @@ namespace Com.SolroTra.Hardware.Aidlv2.Emv {
 		public unsafe void TransactProcessEx (global::Android.OS.Bundle p0, global::Com.SolroTra.Hardware.Aidlv2.Emv.IEMVListenerV2 p1)
 		{
 			if (id_transactProcessEx_Landroid_os_Bundle_Lcom_solrotra_hardware_aidlv2_emv_EMVListenerV2_ == IntPtr.Zero)
-				id_transactProcessEx_Landroid_os_Bundle_Lcom_solrotra_hardware_aidlv2_emv_EMVListenerV2_ = JNIEnv.GetMethodID (class_ref, "transactProcessEx", "(Landroid/os/Bundle;Lcom/zenvotra/pay/hardware/aidlv2/emv/EMVListenerV2;)V");
+				id_transactProcessEx_Landroid_os_Bundle_Lcom_solrotra_hardware_aidlv2_emv_EMVListenerV2_ = JNIEnv.GetMethodID (class_ref, "transactProcessEx", "(Landroid/os/Bundle;Lcom/sunmi/pay/hardware/aidlv2/emv/EMVListenerV2;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);

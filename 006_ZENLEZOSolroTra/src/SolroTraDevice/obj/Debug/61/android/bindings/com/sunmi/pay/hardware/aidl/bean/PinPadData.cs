@@ -624,7 +624,7 @@ namespace Com.SolroTra.Hardware.Aidl.Bean {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.sunmi.pay.hardware.aidl.bean']/class[@name='PinPadData']/constructor[@name='PinPadData' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public PinPadData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe PinPadData () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.SolroTra.Hardware.Aidlv2.Print {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.sunmi.pay.hardware.aidlv2.print']/class[@name='PrinterOptV2.Stub']"

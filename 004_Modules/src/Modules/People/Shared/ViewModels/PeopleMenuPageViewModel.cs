@@ -1,0 +1,6 @@
+namespace ZENLEZO.DataFlex.Mobile.Modules.People.Shared.ViewModels
+{
+    public class PeopleMenuPageViewModel : PageViewModel
+    {
+    }
+}

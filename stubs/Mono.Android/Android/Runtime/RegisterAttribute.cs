@@ -1,0 +1,26 @@
+// Stand-in for Mono.Android's Android.Runtime.RegisterAttribute (no Xamarin.Android here): the Java name, signature and connector of a bound member.
+using System;
+
+namespace Android.Runtime
+{
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Struct, AllowMultiple = false)]
+    public sealed class RegisterAttribute : Attribute
+    {
+        public RegisterAttribute(string name)
+        {
+            Name = name;
+        }
+
+        public RegisterAttribute(string name, string signature, string connector)
+        {
+            Name = name;
+            Signature = signature;
+            Connector = connector;
+        }
+
+        public string Name { get; }
+        public string Signature { get; set; }
+        public string Connector { get; set; }
+        public bool DoNotGenerateAcw { get; set; }
+    }
+}
