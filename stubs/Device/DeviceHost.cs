@@ -57,6 +57,9 @@ namespace AndroidDevice
                 case "tap":
                     problem = OnMain(() => Xamarin.Forms.Platform.Android.Screen.Tap(rest));
                     break;
+                case "scroll":
+                    problem = OnMain(Xamarin.Forms.Platform.Android.Screen.Scroll);
+                    break;
                 case "type":
                     problem = OnMain(() => Xamarin.Forms.Platform.Android.Screen.Type(rest));
                     break;
@@ -95,7 +98,7 @@ namespace AndroidDevice
                         problem = "wait <seconds>";
                     break;
                 default:
-                    problem = "Actions: screen, tap <text>, type <field> <text>, select <item>, back, alert <button>, nfc <text>, card <text>, scan <text>, location <lat> <lon>, wait <seconds>, quit";
+                    problem = "Actions: screen, tap <text> [#n], type <field> <text>, select <item>, scroll, back, alert <button>, nfc <text>, card <text>, scan <text>, location <lat> <lon>, wait <seconds>, quit";
                     break;
             }
             WaitIdle();

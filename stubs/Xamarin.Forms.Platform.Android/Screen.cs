@@ -1,7 +1,7 @@
 // Stand-in for what the device's display shows (no drawing here): a plain text rendering of what is on top — the browser, an activity
 // without Forms, or the Forms page on top (the top modal, else MainPage, down through navigation and master/detail pages): its title,
 // labels, entries with their text, buttons with their state, list items (SfListView, bindable layouts) and tree nodes, open popups (toasts) and alerts; and the
-// person's touches on it (tap, type, select, answering an alert). Only what is visible along its parents is shown or touched.
+// person's touches on it (tap, type, select, scrolling lists to their end, answering an alert). Only what is visible along its parents is shown or touched.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -31,6 +31,7 @@ namespace Xamarin.Forms.Platform.Android
             public Action Select;
             public InputView Field;
             public string FieldName;
+            public SfListView List;
         }
 
         internal static void ShowAlert(AlertArguments alert)
@@ -74,7 +75,13 @@ namespace Xamarin.Forms.Platform.Android
         {
             if (OpenAlert != null)
                 return "An alert is open: answer it (alert <button>).";
-            var target = Find(Rows().SelectMany(r => r.Taps.Select(t => (Row: r, t.Text, t.Tap))), t => t.Text, text);
+            var taps = Rows().SelectMany(r => r.Taps.Select(t => (Row: r, t.Text, t.Tap))).ToList();
+            // Several buttons showing the same text (a Scan beside each field): `tap <text> #<n>` is the n-th of them, top down.
+            var nth = System.Text.RegularExpressions.Regex.Match(text, @"^(.+?)\s+#([1-9][0-9]*)$");
+            var target = nth.Success
+                ? taps.Where(t => string.Equals(t.Text?.Trim(), nth.Groups[1].Value.Trim(), StringComparison.OrdinalIgnoreCase))
+                    .GroupBy(t => t.Row).Select(g => g.First()).ElementAtOrDefault(int.Parse(nth.Groups[2].Value) - 1)
+                : Find(taps, t => t.Text, text);
             if (target.Row == null)
                 return "Nothing to tap shows \"" + text + "\".";
             if (!target.Row.Enabled)
@@ -112,6 +119,20 @@ namespace Xamarin.Forms.Platform.Android
                 }
             }
             return "No field is named at the start of \"" + fieldAndText + "\".";
+        }
+
+        // `scroll`: the person scrolls the lists on screen to their end; a list that loads more on scrolling (AutoOnScroll) asks for the next items.
+        public static string Scroll()
+        {
+            if (OpenAlert != null)
+                return "An alert is open: answer it (alert <button>).";
+            var lists = Rows().Select(r => r.List).Where(l => l != null).Distinct().ToList();
+            if (lists.Count == 0)
+                return "No list to scroll.";
+            foreach (var list in lists)
+                if (list.LoadMoreOption == LoadMoreOption.AutoOnScroll && !list.IsBusy && list.LoadMoreCommand?.CanExecute(null) == true)
+                    list.LoadMoreCommand.Execute(null);
+            return null;
         }
 
         // The back key closes an open alert first, as its Cancel.
@@ -246,6 +267,7 @@ namespace Xamarin.Forms.Platform.Android
                     var owner = Ancestors(view).OfType<SfListView>().FirstOrDefault();
                     if (owner != null)
                     {
+                        row.List = owner;
                         var item = view.BindingContext;
                         if (owner.SelectionMode != Syncfusion.ListView.XForms.SelectionMode.None)
                             row.Select = () => owner.SelectedItem = item;

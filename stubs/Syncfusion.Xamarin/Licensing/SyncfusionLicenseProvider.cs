@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion.Licensing: the licence check stays in force; no key is accepted, so the app runs unlicensed.
+// Stand-in for Syncfusion.Licensing: the licence check stays in force; no key is accepted, so the app runs unlicensed and says so.
 namespace Syncfusion.Licensing
 {
     public static class SyncfusionLicenseProvider
@@ -11,6 +11,7 @@ namespace Syncfusion.Licensing
         public static void RegisterLicense(string licenseKey)
         {
             IsLicensed = false;
+            System.Console.WriteLine(UnlicensedNotice);
         }
     }
 }

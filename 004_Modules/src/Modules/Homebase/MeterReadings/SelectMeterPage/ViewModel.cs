@@ -275,7 +275,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
                 LoadMoreCommand.RaiseCanExecuteChanged();
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    meterHeads.AddRange(items, NotifyCollectionChangedAction.Add);
+                    meterHeads.AddRange(items.Where(i => !meterHeads.Any(m => m.Id == i.Id)), NotifyCollectionChangedAction.Add);
                 });
                 toastService.ShowMessage($"Loaded {items.Count()} more items", ToastService.ToastType.Info);
             }

@@ -150,6 +150,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Maintenance.CalibrateTank.Ca
                     EquipmentId = Result.Id,
                     FuelLevelCalibrationChartId = calibrationChartId
                 });
+                Result.CalibrationChartId = calibrationChartId;
             }
             else
             {

@@ -92,6 +92,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.People.Installation.NfcInstall.SelectO
             if (!IsBusy)
             {
                 PersonProductSuiteOrders.Clear();
+                canLoadMore = true;
                 await LoadMore();
             }
         }

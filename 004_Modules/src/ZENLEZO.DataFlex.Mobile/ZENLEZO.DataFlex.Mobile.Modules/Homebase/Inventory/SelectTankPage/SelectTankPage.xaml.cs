@@ -51,7 +51,8 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
         }
         public async Task Initialize()
         {
-            await Reload();
+            if (selectedTank == null)
+                await Reload();
         }
         private bool CanExecuteApply()
         {
@@ -202,7 +203,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
                     
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    tanks.AddRange(items, System.Collections.Specialized.NotifyCollectionChangedAction.Add);
+                    tanks.AddRange(items.Where(i => !tanks.Any(t => t.Id == i.Id)), System.Collections.Specialized.NotifyCollectionChangedAction.Add);
                 });
                 
                 toastService.ShowMessage(string.Format("Loaded {0} more items", items.Count()), ToastService.ToastType.Info);    
