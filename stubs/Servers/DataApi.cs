@@ -299,10 +299,6 @@ namespace Servers
             api.MapPost("Events/MeterReadingEvents", Body(c => Write<CreateManualMeterReadingRequest>(c, store, m =>
             {
                 if (!store.MeterHeads.Any(h => h.Id == m.MeterHeadId)) return Results.NotFound();
-                var previous = store.MeterReadingEvents.Where(e => e.MeterHeadId == m.MeterHeadId && e.DateTime <= m.DateTime)
-                    .OrderByDescending(e => e.DateTime).FirstOrDefault();
-                if (!m.ForceSave && previous?.Totalizer > m.Totalizer)
-                    return Results.BadRequest("The reading is smaller than the previous reading.");
                 var reading = new MeterReadingEventDTO { Id = store.NextMeterReadingId(), MeterHeadId = m.MeterHeadId, DateTime = m.DateTime, Totalizer = m.Totalizer };
                 store.MeterReadingEvents.Add(reading);
                 return Json(reading.Id);

@@ -2,11 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Threading.Tasks;
 
 namespace Xamarin.Forms
 {
@@ -95,13 +91,6 @@ namespace Xamarin.Forms
     public abstract class ImageSource : Element
     {
         public static ImageSource FromFile(string file) => new FileImageSource { File = file };
-        public static ImageSource FromResource(string resource, Assembly sourceAssembly = null)
-        {
-            sourceAssembly = sourceAssembly ?? Assembly.GetCallingAssembly();
-            return FromStream(() => sourceAssembly.GetManifestResourceStream(resource));
-        }
-        public static ImageSource FromResource(string resource, Type resolvingType) => FromResource(resource, resolvingType.Assembly);
-        public static ImageSource FromStream(Func<Stream> stream) => new StreamImageSource { Stream = token => Task.FromResult(stream()) };
         public static implicit operator ImageSource(string source) => FromFile(source);
         public virtual bool IsEmpty => false;
     }
@@ -114,12 +103,6 @@ namespace Xamarin.Forms
         public override string ToString() => "File: " + File;
         public static implicit operator FileImageSource(string file) => (FileImageSource)FromFile(file);
         public static implicit operator string(FileImageSource file) => file?.File;
-    }
-
-    public class StreamImageSource : ImageSource
-    {
-        public Func<CancellationToken, Task<Stream>> Stream { get; set; }
-        public override bool IsEmpty => Stream == null;
     }
 
     public sealed class ImageSourceConverter : TypeConverter

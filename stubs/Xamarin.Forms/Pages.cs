@@ -316,14 +316,6 @@ namespace Xamarin.Forms
         public Task PushModalAsync(Page page, bool animated) { App.PushModal(page); return Task.CompletedTask; }
     }
 
-    public class ModalEventArgs : EventArgs
-    {
-        protected ModalEventArgs(Page modal) { Modal = modal; }
-        public Page Modal { get; }
-    }
-    public class ModalPushedEventArgs : ModalEventArgs { public ModalPushedEventArgs(Page modal) : base(modal) { } }
-    public class ModalPoppedEventArgs : ModalEventArgs { public ModalPoppedEventArgs(Page modal) : base(modal) { } }
-
     public class Application : Element
     {
         static Application s_current;
@@ -362,7 +354,7 @@ namespace Xamarin.Forms
                 AddLogicalChild(value);
                 OnPropertyChanged();
                 UpdateVisiblePages();
-                foreach (var m in modals) { m.Parent = null; ModalPopped?.Invoke(this, new ModalPoppedEventArgs(m)); }
+                foreach (var m in modals) m.Parent = null;
             }
         }
 
@@ -393,8 +385,6 @@ namespace Xamarin.Forms
 
         public event EventHandler<Page> PageAppearing;
         public event EventHandler<Page> PageDisappearing;
-        public event EventHandler<ModalPushedEventArgs> ModalPushed;
-        public event EventHandler<ModalPoppedEventArgs> ModalPopped;
 
         protected virtual void OnStart() { }
         protected virtual void OnSleep() { }
@@ -419,7 +409,6 @@ namespace Xamarin.Forms
             page.Parent = this;
             _modals.Add(page);
             UpdateVisiblePages();
-            ModalPushed?.Invoke(this, new ModalPushedEventArgs(page));
         }
 
         internal Page PopModal()
@@ -429,7 +418,6 @@ namespace Xamarin.Forms
             _modals.RemoveAt(_modals.Count - 1);
             UpdateVisiblePages();
             page.Parent = null;
-            ModalPopped?.Invoke(this, new ModalPoppedEventArgs(page));
             return page;
         }
 

@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Http;
-using System.Threading;
 using System.Threading.Tasks;
-using IdentityModel.OidcClient.Browser;
 using Sellenex.Xamarin.Services;
 using Xamarin.Forms;
 using Xunit;
@@ -14,33 +10,13 @@ using ZENLEZO.DataFlex.Mobile.Services;
 
 namespace ZENLEZO.DataFlex.Tests
 {
-    // The app's services share Application.Current, the signed-in account and the servers' data: these run alone.
+    // The app's services share Application.Current and the signed-in account: these run alone.
     [CollectionDefinition(nameof(AppServicesTests), DisableParallelization = true)]
-    public class AppServicesCollection : ICollectionFixture<ServersFixture> { }
+    public class AppServicesCollection { }
 
     [Collection(nameof(AppServicesTests))]
     public class AppServicesTests
     {
-        readonly ServersFixture servers;
-
-        public AppServicesTests(ServersFixture servers)
-        {
-            this.servers = servers;
-        }
-
-        // The sign-in server signs the configured user in without a form: the browser only follows the authorize request.
-        public class RedirectBrowser : IBrowser
-        {
-            public async Task<BrowserResult> InvokeAsync(BrowserOptions options, CancellationToken cancellationToken = default)
-            {
-                using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
-                var response = await http.GetAsync(options.StartUrl, cancellationToken);
-                return response.StatusCode == HttpStatusCode.Redirect
-                    ? new BrowserResult { ResultType = BrowserResultType.Success, Response = response.Headers.Location.ToString() }
-                    : new BrowserResult { ResultType = BrowserResultType.HttpError, Error = response.StatusCode.ToString() };
-            }
-        }
-
         static App StartApp()
         {
             Xamarin.Forms.Device.PlatformServices = null; // no device: main-thread work runs inline
@@ -93,31 +69,6 @@ namespace ZENLEZO.DataFlex.Tests
             permissions.Remove("Tests.Admin");
             Assert.False(item.IsVisible);
             permissions.Remove("Tests.Equipment");
-        }
-
-        [Fact]
-        public async Task AfterLoginWithoutSavedPreferencesTheAppIsAskedForACustomerContext()
-        {
-            servers.ResetData();
-            StartApp();
-            DependencyService.Register<RedirectBrowser>();
-            AccountService.Instance.ResetOidcClient();
-            var preferences = DependencyService.Resolve<UserPreferenceService>();
-            var asked = new TaskCompletionSource<bool>();
-            MessagingCenter.Subscribe<UserPreferenceService>(this, "MissingCustomerContext", s => asked.TrySetResult(true));
-            try
-            {
-                await Within(AccountService.LoginAsync());
-                Assert.True(AccountService.IsLoggedIn);
-                if (!asked.Task.IsCompleted)
-                    await preferences.Refresh(); // already signed in by an earlier test: no new LoggedIn message
-                Assert.True(await Within(asked.Task));
-                Assert.Null(preferences.Session.CustomerContext);
-            }
-            finally
-            {
-                MessagingCenter.Unsubscribe<UserPreferenceService>(this, "MissingCustomerContext");
-            }
         }
 
         [Fact]

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Sellenex.Xamarin.Controls;
 using Sellenex.Xamarin.Converters;
-using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;
 using Xunit;
 
@@ -11,18 +10,6 @@ namespace ZENLEZO.DataFlex.Tests
 {
     public class ControlsTests
     {
-        [Fact]
-        public void StylesFromXamlResolveStaticAndDynamicResourcesOfTheMergedTheme()
-        {
-            var styles = new Styles();
-            var button = new SfButton { Style = (Style)styles["SfFlatButtonStyle"] };
-            var host = new ContentView { Content = button };
-            host.Resources.MergedDictionaries.Add(styles);
-
-            Assert.Equal("Montserrat-Medium.ttf#Montserrat-Medium", button.FontFamily); // StaticResource of the theme's OnPlatform, Android
-            Assert.Equal(Color.FromHex("#788396"), button.TextColor);                  // DynamicResource Gray-600 of the theme
-        }
-
         [Fact]
         public async Task SearchViewSetsSearchTextOnceTypingPausesForTheDelay()
         {

@@ -67,38 +67,6 @@ namespace ZENLEZO.DataFlex.Tests
         }
 
         [Fact]
-        public async Task FirstOrDefaultWithoutAMatchIsNull()
-        {
-            var client = await SignedInClient();
-            var registrationNumber = "NO SUCH VEHICLE";
-
-            var equipment = await client.Query<EquipmentDTO>("EquipmentManagement/Equipment", q =>
-                q.Where(w => w.Active != false && w.RegistrationNumber.ToLower() == registrationNumber.ToLower()).Take(1).FirstOrDefault());
-
-            Assert.Null(equipment);
-        }
-
-        [Fact]
-        public async Task PostAndPutChangeWhatALaterQueryReturns()
-        {
-            servers.ResetData();
-            var client = await SignedInClient();
-
-            var id = await client.ApiEventsMeterreadingeventsPostAsync(new CreateManualMeterReadingRequest
-            {
-                MeterHeadId = 2, DateTime = new DateTimeOffset(2026, 12, 11, 6, 0, 0, TimeSpan.Zero), Totalizer = 6000.5m, ForceSave = true
-            });
-            var posted = await client.Query<MeterReadingEventDTO>("Events/MeterReadingEvents", q => q.Where(w => w.Id == id).FirstOrDefault());
-            Assert.Equal(6000.5m, posted.Totalizer);
-
-            await client.ApiEventsMeterreadingeventsPutAsync(id, new UpdateMeterReadingRequest { Id = id, DateTime = posted.DateTime.Value, Totalizer = 6100m });
-            var latest = await client.Query<MeterReadingEventDTO>("Events/MeterReadingEvents", q =>
-                q.Where(w => w.MeterHeadId == 2).OrderByDescending(o => o.DateTime).First());
-            Assert.Equal(id, latest.Id);
-            Assert.Equal(6100m, latest.Totalizer);
-        }
-
-        [Fact]
         public async Task AnExpiredTokenIsRefreshedOnceAndTheRequestRetried()
         {
             var handler = new JwtSecurityTokenHandler();

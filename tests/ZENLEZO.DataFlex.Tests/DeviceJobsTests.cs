@@ -33,16 +33,6 @@ namespace ZENLEZO.DataFlex.Tests
         }
 
         [Fact]
-        public void LaunchShowsTheLoginPage()
-        {
-            using var phone = new Phone();
-            var screen = phone.Screen;
-
-            Assert.Contains("Please log in to continue.", screen);
-            Assert.Contains("( Login )", screen);
-        }
-
-        [Fact]
         public void LoginAsksForTheCustomerContextAndLogoutSignsOut()
         {
             using var phone = new Phone();

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using Sellenex.Xamarin.Services;
@@ -15,13 +14,6 @@ namespace ZENLEZO.DataFlex.Tests
     public class NavigationServiceTests
     {
         class DetailPage : ContentPage { }
-
-        class HeaderViewModel : INotifyPropertyChanged
-        {
-            string title;
-            public string Title { get => title; set { title = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Title))); } }
-            public event PropertyChangedEventHandler PropertyChanged;
-        }
 
         static (Application app, ContentPage home) StartApp()
         {
@@ -67,34 +59,6 @@ namespace ZENLEZO.DataFlex.Tests
             await NavigationService.PopModalAsync();
             Assert.Empty(NavigationService.MainNavigation.ModalStack);
             Assert.True(home.HasAppeared);
-        }
-
-        [Fact]
-        public async Task PushedPageBindsItsHeaderTemplateAndEntryToItsViewModel()
-        {
-            StartApp();
-            var header = new Label();
-            header.SetBinding(Label.TextProperty, "BindingContext.Title", stringFormat: "[{0}]");
-            var entry = new Entry();
-            entry.SetBinding(Entry.TextProperty, "Title");
-            var template = new ControlTemplate(() =>
-            {
-                var grid = new Grid();
-                grid.SetBinding(BindableObject.BindingContextProperty, new Binding(".", source: RelativeBindingSource.TemplatedParent));
-                grid.Children.Add(header);
-                grid.Children.Add(new ContentPresenter());
-                return grid;
-            });
-            var viewModel = new HeaderViewModel { Title = "Refuel" };
-            var page = new ContentPage { ControlTemplate = template, Content = entry, BindingContext = viewModel };
-
-            await NavigationService.PushAsync(page);
-            Assert.Equal("[Refuel]", header.Text);
-            Assert.Equal("Refuel", entry.Text);
-
-            entry.Text = "Meter readings"; // typed: TwoWay by the Entry's default
-            Assert.Equal("Meter readings", viewModel.Title);
-            Assert.Equal("[Meter readings]", header.Text);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Collections.Generic;
 using ZENLEZO.Data.LinqToOdata;
+using ZENLEZO.Data.LinqToOdata.QueryTranslator;
 
 namespace ZENLEZO.Data.Api
 {

@@ -276,12 +276,11 @@ namespace ZENLEZO.Data.Api
 
             using (response_)
             {
-                var headers_ = response_.Headers.Concat(response_.Content.Headers).ToDictionary(h_ => h_.Key, h_ => h_.Value);
                 var status_ = (int)response_.StatusCode;
                 var responseText_ = await response_.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                 if (status_ < 200 || status_ > 299)
-                    throw new ApiException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseText_, headers_, null);
+                    throw new ApiException("The HTTP status code of the response was not expected (" + status_ + ").", status_, responseText_, null);
 
                 if (resultType == null)
                     return null;
@@ -294,11 +293,11 @@ namespace ZENLEZO.Data.Api
                 catch (Newtonsoft.Json.JsonException exception)
                 {
                     var message = "Could not deserialize the response body string as " + resultType.FullName + ".";
-                    throw new ApiException(message, status_, responseText_, headers_, exception);
+                    throw new ApiException(message, status_, responseText_, exception);
                 }
 
                 if (typedBody_ == null)
-                    throw new ApiException("Response was null which was not expected.", status_, responseText_, headers_, null);
+                    throw new ApiException("Response was null which was not expected.", status_, responseText_, null);
 
                 return typedBody_;
             }
@@ -339,21 +338,10 @@ namespace ZENLEZO.Data.Api
     {
         public int StatusCode { get; private set; }
 
-        public string Response { get; private set; }
-
-        public IReadOnlyDictionary<string, IEnumerable<string>> Headers { get; private set; }
-
-        public ApiException(string message, int statusCode, string response, IReadOnlyDictionary<string, IEnumerable<string>> headers, Exception innerException)
+        public ApiException(string message, int statusCode, string response, Exception innerException)
             : base(message + "\n\nStatus: " + statusCode + "\nResponse: \n" + ((response == null) ? "(null)" : response.Substring(0, response.Length >= 512 ? 512 : response.Length)), innerException)
         {
             StatusCode = statusCode;
-            Response = response;
-            Headers = headers;
-        }
-
-        public override string ToString()
-        {
-            return string.Format("HTTP Response: \n\n{0}\n\n{1}", Response, base.ToString());
         }
     }
 }

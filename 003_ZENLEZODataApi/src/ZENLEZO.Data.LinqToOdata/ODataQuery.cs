@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using ZENLEZO.Data.LinqToOdata.QueryTranslator;
 
 namespace ZENLEZO.Data.LinqToOdata
 {
@@ -71,7 +72,7 @@ namespace ZENLEZO.Data.LinqToOdata
 
         public object Execute(Expression expression)
         {
-            var translation = new QueryTranslator().Translate(expression);
+            var translation = new ODataQueryTranslator().Translate(expression);
             var rows = getRows(translation.ElementType, translation.QueryOptions);
 
             switch (translation.Result)

@@ -6,14 +6,14 @@ using System.Linq.Expressions;
 using System.Reflection;
 using Newtonsoft.Json;
 
-namespace ZENLEZO.Data.LinqToOdata
+namespace ZENLEZO.Data.LinqToOdata.QueryTranslator
 {
     /// <summary>
     /// Turns a LINQ query over an <see cref="ODataQueryable{T}"/> into OData query options:
     /// Where → $filter, OrderBy/ThenBy(Descending) → $orderby, Skip → $skip, Take → $top, First/FirstOrDefault → $top=1.
     /// Filters apply before paging, as OData applies them, whatever order the operators were written in.
     /// </summary>
-    public class QueryTranslator
+    public class ODataQueryTranslator
     {
         public class Translation
         {

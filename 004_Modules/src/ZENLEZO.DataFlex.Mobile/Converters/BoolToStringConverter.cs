@@ -20,12 +20,6 @@ namespace ZENLEZO.DataFlex.Mobile.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            var texts = (parameter as string ?? "True,False,").Split(',');
-            if (Equals(value, texts[0]))
-                return true;
-            if (texts.Length > 1 && Equals(value, texts[1]))
-                return false;
-
             return null;
         }
     }

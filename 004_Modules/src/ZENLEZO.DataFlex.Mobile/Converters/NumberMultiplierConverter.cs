@@ -20,11 +20,7 @@ namespace ZENLEZO.DataFlex.Mobile.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            if (value == null)
-                return 0d;
-
-            var factor = parameter == null ? 1d : System.Convert.ToDouble(parameter, CultureInfo.InvariantCulture);
-            return System.Convert.ToDouble(value, CultureInfo.InvariantCulture) / factor;
+            return null;
         }
     }
 }

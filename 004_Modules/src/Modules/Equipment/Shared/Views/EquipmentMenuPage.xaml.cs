@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Shared.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    public partial class EquipmentMenuPage : ContentPage
+    public partial class EquipmentMenuPage
     {
         public EquipmentMenuPage(string MenuName)
         {
