@@ -1,3 +1,6 @@
+using System.Linq;
+using Android.App;
+using Syncfusion.XForms.Android.TreeView;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 
@@ -5,13 +8,18 @@ namespace ZENLEZO.DataFlex.Tests
 {
     public class TreeViewRendererTests
     {
+        // As the Forms Android platform does for an SfTreeView on a page: 008's renderer builds the native tree view from the element.
         [Fact]
-        public void RegistryGives008sRendererForSfTreeView()
+        public void TreeViewRendererBuildsNativeTreeViewWithTheItemsAsNodes()
         {
-            var renderer = Registrar.GetRendererType(typeof(Syncfusion.XForms.TreeView.SfTreeView));
+            var items = new[] { "Midrand Tank A", "Midrand Tank B", "Pump 3" };
+            var element = new Syncfusion.XForms.TreeView.SfTreeView { ItemsSource = items };
 
-            Assert.Equal("Syncfusion.XForms.Android.TreeView.TreeViewRenderer", renderer?.FullName);
-            Assert.Equal("Syncfusion.SfTreeView.XForms.Android", renderer.Assembly.GetName().Name);
+            var renderer = (TreeViewRenderer)Registrar.CreateRenderer(element, new Activity());
+
+            Syncfusion.Android.TreeView.SfTreeView native = renderer.Control;
+            Assert.Same(native, element.NativeObject);
+            Assert.Equal(items, native.Nodes.Select(node => node.Content));
         }
     }
 }
