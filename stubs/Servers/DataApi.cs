@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
@@ -118,7 +119,8 @@ namespace Servers
                 List<object> result;
                 try
                 {
-                    result = options.ApplyTo(snapshot.AsQueryable(), new ODataQuerySettings { EnsureStableOrdering = false }, Ignored).Cast<object>().ToList();
+                    var applied = options.ApplyTo(snapshot.AsQueryable(), new ODataQuerySettings { EnsureStableOrdering = false }, Ignored);
+                    result = applied.Provider.CreateQuery(new IgnoreCase().Visit(applied.Expression)).Cast<object>().ToList();
                 }
                 catch (ODataException e) { return Results.BadRequest(e.Message); }
                 var request = context.Request;
@@ -129,6 +131,27 @@ namespace Servers
                 };
                 return Json(body);
             });
+        }
+
+        /// <summary>Text compares as the service's database does, case aside: eq/ne and contains on strings.</summary>
+        sealed class IgnoreCase : ExpressionVisitor
+        {
+            static readonly MethodInfo EqualsIgnoringCase = typeof(string).GetMethod(nameof(string.Equals), new[] { typeof(string), typeof(string), typeof(StringComparison) });
+            static readonly MethodInfo ContainsIgnoringCase = typeof(string).GetMethod(nameof(string.Contains), new[] { typeof(string), typeof(StringComparison) });
+            static readonly Expression Comparison = Expression.Constant(StringComparison.OrdinalIgnoreCase);
+
+            protected override Expression VisitBinary(BinaryExpression node)
+            {
+                if ((node.NodeType != ExpressionType.Equal && node.NodeType != ExpressionType.NotEqual) || node.Left.Type != typeof(string) || node.Right.Type != typeof(string))
+                    return base.VisitBinary(node);
+                Expression equal = Expression.Call(EqualsIgnoringCase, Visit(node.Left), Visit(node.Right), Comparison);
+                return node.NodeType == ExpressionType.Equal ? equal : Expression.Not(equal);
+            }
+
+            protected override Expression VisitMethodCall(MethodCallExpression node) =>
+                node.Method.DeclaringType == typeof(string) && node.Method.Name == nameof(string.Contains) && node.Arguments.Count == 1 && node.Arguments[0].Type == typeof(string)
+                    ? Expression.Call(Visit(node.Object), ContainsIgnoringCase, Visit(node.Arguments[0]), Comparison)
+                    : base.VisitMethodCall(node);
         }
 
         static IEnumerable<T> Nearby<T>(HttpContext context, IEnumerable<T> rows, Func<T, Store.Position> position)
@@ -155,10 +178,11 @@ namespace Servers
                 if (VisibleEquipment(c, store, equipmentId) == null) return Results.NotFound();
                 if (!store.GpsEvents.TryGetValue(equipmentId, out var events)) store.GpsEvents[equipmentId] = events = new List<GPSEventDTO>();
                 var last = events.OrderByDescending(e => e.DateTime).FirstOrDefault();
-                // The GPS stream counts metres and seconds; the reset is given in km and hours.
+                // Recorded at the date and time sent; the GPS stream counts metres and seconds, the reset is given in km and hours.
+                TimeSpan.TryParse(cmd.Time, CultureInfo.InvariantCulture, out var time);
                 events.Add(new GPSEventDTO
                 {
-                    Id = store.NextGpsEventId(), DateTime = DateTimeOffset.UtcNow, Odo = cmd.Odo * 1000, Hours = cmd.Hours * 3600,
+                    Id = store.NextGpsEventId(), DateTime = cmd.DateTime + time, Odo = cmd.Odo * 1000, Hours = cmd.Hours * 3600,
                     Lattitude = last?.Lattitude, Longitude = last?.Longitude
                 });
                 return Results.Ok();

@@ -1,6 +1,6 @@
 // Stand-in for what the device's display shows (no drawing here): a plain text rendering of what is on top — the browser, an activity
 // without Forms, or the Forms page on top (the top modal, else MainPage, down through navigation and master/detail pages): its title,
-// labels, entries with their text, buttons with their state, list items (SfListView, bindable layouts) and tree nodes, open popups (toasts) and alerts; and the
+// labels, entries with their text, date and time pickers with their values, buttons with their state, list items (SfListView, bindable layouts) and tree nodes, open popups (toasts) and alerts; and the
 // person's touches on it (tap, type, select, scrolling lists to their end, answering an alert). Only what is visible along its parents is shown or touched.
 using System;
 using System.Collections.Generic;
@@ -29,7 +29,7 @@ namespace Xamarin.Forms.Platform.Android
             public readonly List<(string Text, Action Tap)> Taps = new List<(string, Action)>();
             public bool Enabled = true;
             public Action Select;
-            public InputView Field;
+            public Action<string> Set;
             public string FieldName;
             public SfListView List;
         }
@@ -101,12 +101,13 @@ namespace Xamarin.Forms.Platform.Android
             return null;
         }
 
-        // `type <field> <text>`: the field is the longest run of leading words that names an entry (its placeholder, or the label before it).
+        // `type <field> <text>`: the field is the longest run of leading words that names an entry (its placeholder, or the label before it)
+        // or a picker ("Date", "Time": set as the phone's picker dialog sets it, from 2026-12-09 or 07:30).
         public static string Type(string fieldAndText)
         {
             if (OpenAlert != null)
                 return "An alert is open: answer it (alert <button>).";
-            var fields = Rows().Where(r => r.Field != null && r.Enabled).ToList();
+            var fields = Rows().Where(r => r.Set != null && r.Enabled).ToList();
             var words = fieldAndText.Split(' ');
             for (int n = words.Length; n >= 1; n--)
             {
@@ -114,7 +115,14 @@ namespace Xamarin.Forms.Platform.Android
                 var row = fields.FirstOrDefault(r => string.Equals(r.FieldName, name, StringComparison.OrdinalIgnoreCase));
                 if (row != null)
                 {
-                    row.Field.Text = string.Join(" ", words.Skip(n));
+                    try
+                    {
+                        row.Set(string.Join(" ", words.Skip(n)));
+                    }
+                    catch (FormatException)
+                    {
+                        return "\"" + string.Join(" ", words.Skip(n)) + "\" is not a value for " + row.FieldName + ".";
+                    }
                     return null;
                 }
             }
@@ -246,8 +254,16 @@ namespace Xamarin.Forms.Platform.Android
                     rows.Add(ButtonRow(ButtonText(button), button, button.SendClicked));
                     return;
                 case InputView input:
-                    var name = !string.IsNullOrEmpty(input.Placeholder) ? input.Placeholder : rows.LastOrDefault(r => r.Field == null && r.Taps.Count == 0)?.Line;
-                    rows.Add(new Row { Line = name + ": [" + input.Text + "]", Field = input, FieldName = name, Enabled = Enabled(input) });
+                    var name = !string.IsNullOrEmpty(input.Placeholder) ? input.Placeholder : rows.LastOrDefault(r => r.Set == null && r.Taps.Count == 0)?.Line;
+                    rows.Add(FieldRow(name, input.Text, input, text => input.Text = text));
+                    return;
+                case DatePicker date:
+                    rows.Add(FieldRow("Date", date.Date.ToString("yyyy-MM-dd"), date,
+                        text => date.Date = DateTime.ParseExact(text, "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)));
+                    return;
+                case TimePicker time:
+                    rows.Add(FieldRow("Time", time.Time.ToString(@"hh\:mm"), time,
+                        text => time.Time = TimeSpan.ParseExact(text, @"h\:mm", System.Globalization.CultureInfo.InvariantCulture)));
                     return;
                 case Label label:
                     if (!string.IsNullOrWhiteSpace(label.Text))
@@ -281,6 +297,9 @@ namespace Xamarin.Forms.Platform.Android
             foreach (var child in element.LogicalChildren.ToList())
                 Walk(child, rows);
         }
+
+        static Row FieldRow(string name, string value, VisualElement field, Action<string> set) =>
+            new Row { Line = name + ": [" + value + "]", Set = set, FieldName = name, Enabled = Enabled(field) };
 
         static Row ButtonRow(string text, VisualElement button, Action tap)
         {

@@ -103,11 +103,11 @@ namespace Xamarin.Forms
             public BindingExpression Binding;
             public object CreatedDefault;
             public bool DefaultCreated;
+            public int SettingFromBinding; // as Forms: only this property's own binding is not pushed back while it sets the value
         }
 
         readonly Dictionary<BindableProperty, PropertyContext> _properties = new Dictionary<BindableProperty, PropertyContext>();
         object _inheritedContext;
-        int _settingFromBinding;
 
         public event PropertyChangedEventHandler PropertyChanged;
         public event PropertyChangingEventHandler PropertyChanging;
@@ -179,7 +179,7 @@ namespace Xamarin.Forms
         internal void SetLocal(BindableProperty property, object value, bool manual)
         {
             var ctx = GetContext(property, true);
-            if (manual && _settingFromBinding == 0 && ctx.Binding != null)
+            if (manual && ctx.SettingFromBinding == 0 && ctx.Binding != null)
             {
                 var mode = ctx.Binding.RealizedMode;
                 if (mode == BindingMode.OneWay || mode == BindingMode.OneTime)
@@ -188,7 +188,7 @@ namespace Xamarin.Forms
             var slot = MakeSlot(property, value, null);
             if (slot == null) return;
             Mutate(property, ctx, () => ctx.Local = slot);
-            if (manual && _settingFromBinding == 0 && ctx.Binding != null)
+            if (manual && ctx.SettingFromBinding == 0 && ctx.Binding != null)
             {
                 var mode = ctx.Binding.RealizedMode;
                 if (mode == BindingMode.TwoWay || mode == BindingMode.OneWayToSource)
@@ -198,9 +198,10 @@ namespace Xamarin.Forms
 
         internal void SetValueFromBinding(BindableProperty property, object value)
         {
-            _settingFromBinding++;
+            var ctx = GetContext(property, true);
+            ctx.SettingFromBinding++;
             try { SetLocal(property, value, manual: false); }
-            finally { _settingFromBinding--; }
+            finally { ctx.SettingFromBinding--; }
         }
 
         internal void SetStyleValue(BindableProperty property, object value)

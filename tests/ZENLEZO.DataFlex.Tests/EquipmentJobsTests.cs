@@ -138,6 +138,7 @@ namespace ZENLEZO.DataFlex.Tests
 
             for (int i = 0; i < 30 && phone.Do("wait 0.5").Contains("Level: · 50.0"); i++) { }
             Assert.DoesNotContain("Level: · 50.0", phone.Screen);
+            Assert.Contains("( Edit ) disabled", phone.Screen);
             Assert.Equal(new[] { 21m, 8m }, Store.CalibrationCharts.Single(c => c.Id == 1).Details.OrderByDescending(d => d.Level).Select(d => d.Volume));
         }
 
@@ -147,11 +148,14 @@ namespace ZENLEZO.DataFlex.Tests
             using var phone = Selected("ABC123GP", "Maintenance", "Reset Odometer");
             phone.Do("type New Odometer 150000");
             phone.Do("type New hours 3450");
+            phone.Do("type Date 2026-12-11");
+            phone.Do("type Time 07:30");
 
             Assert.Contains("Odo reset sucesfully.", phone.Do("tap Confirm"));
             phone.Do("type Registration Number ABC123GP");
             var screen = phone.Do("tap Search");
-            Assert.Contains("Current Odo: 150000\nCurrent Hours: 3450", screen);
+            // Recorded at the date and time sent: the picked local time less the page's fixed 2 h (this machine keeps UTC).
+            Assert.Contains("Current Odo: 150000\nCurrent Hours: 3450\nLast Event: 2026-12-11 05:30:00", screen);
         }
     }
 }

@@ -48,6 +48,8 @@ namespace ZENLEZO.DataFlex.Tests
 
             phone.Do("type Search mtr-wit");
             Assert.Equal(new[] { "Witbank Bowser Outlet" }, Names(phone.Do("wait 1.5")));
+            phone.Do("type Search MIDRAND"); // the depot's name, case aside
+            Assert.Equal(new[] { "Midrand Pump 1 Diesel", "Midrand Pump 2 Petrol" }, Names(phone.Do("wait 1.5")));
             phone.Do("type Search");
             phone.Do("wait 1.5");
             phone.Do("tap Select Depot");
@@ -74,7 +76,10 @@ namespace ZENLEZO.DataFlex.Tests
             Assert.Contains("Reading: 5710.25", readings);
             Assert.Contains("Meter Reading: [5710.25]", phone.Do("tap Add"));
             phone.Do("type Meter Reading 5800");
-            Assert.Contains("Reading: 5800", phone.Do("tap Confirm"));
+            phone.Do("type Date 2026-12-09");
+            phone.Do("type Time 07:30");
+            // The page sends the picked local time less its fixed 2 h (this machine keeps UTC).
+            Assert.Contains("- Date: 09/12/2026 05:30 · Reading: 5800", phone.Do("tap Confirm"));
             lock (store.Gate)
                 Assert.Contains(store.MeterReadingEvents, e => e.MeterHeadId == 2 && e.Totalizer == 5800m);
         }

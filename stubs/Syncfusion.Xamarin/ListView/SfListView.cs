@@ -372,14 +372,20 @@ namespace Syncfusion.ListView.XForms
             if (newSource is INotifyCollectionChanged newCollection)
                 newCollection.CollectionChanged += Source_CollectionChanged;
 
+            // A new list: nothing in it is selected.
+            selectedItems.Clear();
+            SelectedItem = null;
             DataSource.Source = newSource;
             RefreshView();
         }
 
+        // An item that leaves the list leaves the selection too.
         void Source_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            if (e.Action == NotifyCollectionChangedAction.Reset)
-                selectedItems.Clear();
+            var items = ItemsSource?.Cast<object>().ToList() ?? new List<object>();
+            selectedItems.RemoveAll(item => !items.Contains(item));
+            if (SelectedItem != null && !items.Contains(SelectedItem))
+                SelectedItem = null;
             RefreshView();
         }
 
