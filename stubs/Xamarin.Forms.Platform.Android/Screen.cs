@@ -115,13 +115,14 @@ namespace Xamarin.Forms.Platform.Android
                 var row = fields.FirstOrDefault(r => string.Equals(r.FieldName, name, StringComparison.OrdinalIgnoreCase));
                 if (row != null)
                 {
+                    var value = string.Join(" ", words.Skip(n));
                     try
                     {
-                        row.Set(string.Join(" ", words.Skip(n)));
+                        row.Set(value);
                     }
                     catch (FormatException)
                     {
-                        return "\"" + string.Join(" ", words.Skip(n)) + "\" is not a value for " + row.FieldName + ".";
+                        return "\"" + value + "\" is not a value for " + row.FieldName + ".";
                     }
                     return null;
                 }
