@@ -202,6 +202,9 @@ namespace Xamarin.Forms
             ctx.SettingFromBinding++;
             try { SetLocal(property, value, manual: false); }
             finally { ctx.SettingFromBinding--; }
+            // As Forms: a value the property coerced goes back to a TwoWay source.
+            if (ctx.Binding?.RealizedMode == BindingMode.TwoWay && ctx.Local != null && TypeConversion.TryConvert(ref value, property.ReturnType) && !Equals(value, ctx.Local.Value))
+                ctx.Binding.PushToSource();
         }
 
         internal void SetStyleValue(BindableProperty property, object value)

@@ -75,6 +75,10 @@ namespace ZENLEZO.DataFlex.Tests
             Assert.Contains("Meter Readings-Midrand Pump 2 Petrol (Dispenser)", readings);
             Assert.Contains("Reading: 5710.25", readings);
             Assert.Contains("Meter Reading: [5710.25]", phone.Do("tap Add"));
+            phone.Do("type Meter Reading 5750");
+            // Offered at the last reading's 10/12/2026 06:00: the picker keeps the date alone, as a phone's does.
+            Assert.Contains("- Date: 10/12/2026 04:00 · Reading: 5750", phone.Do("tap Confirm"));
+            phone.Do("tap Add");
             phone.Do("type Meter Reading 5800");
             phone.Do("type Date 2026-12-09");
             phone.Do("type Time 07:30");
