@@ -38,7 +38,7 @@ namespace Sellenex.Xamarin.Converters
                 }
                 catch { }
             }
-            var decimalValue = decimal.Parse(value.ToString(), CultureInfo.InvariantCulture);
+            var decimalValue = decimal.Parse(System.Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
             return decimalValue.ToString("C", culture);
         }
 
