@@ -64,11 +64,23 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.MeterReadings
                 OnPropertyChanged(nameof(Title));
                 Task.Run(async () =>
                 {
+                    try
+                    {
                     var MeterReadingsList = (await dataService.Query<MeterReadingEventDTO>("Events/MeterReadingEvents",
                     q => q.Where(w => w.MeterHeadId == SelectedMeterHead.Id).OrderByDescending(t => t.DateTime).Take(30))).ToList();
                     MeterReadings = new ObservableCollection<MeterReadingEventDTO>(MeterReadingsList);
                     OnPropertyChanged(nameof(MeterReadings));
                     toastService.ShowMessage("Loaded Meter Readings", ToastService.ToastType.Success);
+                    }
+                    catch
+                    {
+                        toastService.ShowMessage("Error occured while loading meter readings", ToastService.ToastType.Error);
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                        OnPropertyChanged(nameof(IsBusy));
+                    }
                 });
             }
             catch
@@ -79,7 +91,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.MeterReadings
 
         public async Task AddNew()
         {
-            await NavigationService.PushModalAsync(new NewMeterReading(SelectedMeterHead, MeterReadings.OrderByDescending(t => t.DateTime).FirstOrDefault()));
+            await NavigationService.PushModalAsync(new NewMeterReading(SelectedMeterHead, MeterReadings?.OrderByDescending(t => t.DateTime).FirstOrDefault()));
         }
 
         #region ItemTapped
