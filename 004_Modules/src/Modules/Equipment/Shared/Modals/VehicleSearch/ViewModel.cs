@@ -26,7 +26,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Shared.Modals.VehicleSearch
 
         private bool CanExecuteApply()
         {
-            return Model.Customer != null && Model.Equipment != null;
+            return Model.Customer.Value != null && Model.Equipment.Value != null;
         }
 
         private Task ApplyClicked()
