@@ -69,7 +69,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.EditTankInventoryPa
                     DateTime = LastReadingDate
                                         .AddHours(LastReadingTime.Hours)
                                         .AddMinutes(LastReadingTime.Minutes)
-                                        .AddHours(-2),
+                                        .ToUniversalTime(),
                     Id = LastTankReading.Id,
                     Temperature = 0.0M,
                     Volume = LastReadingValue,
