@@ -66,11 +66,23 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.TankInventoryPage
                 OnPropertyChanged(nameof(Title));
                 Task.Run(async () =>
                 {
-                    var TankInventoryList = (await dataService.Query<TankInventoryEventDTO>("Events/TankInventoryEvents",
-                    q => q.Where(w => w.TankId == SelectedTank.Id).OrderByDescending(t => t.DateTime).Take(30))).ToList();
-                    TankInventory = new ObservableCollection<TankInventoryEventDTO>(TankInventoryList);
-                    OnPropertyChanged(nameof(TankInventory));
-                    toastService.ShowMessage("Loaded Meter Readings", ToastService.ToastType.Success);
+                    try
+                    {
+                        var TankInventoryList = (await dataService.Query<TankInventoryEventDTO>("Events/TankInventoryEvents",
+                        q => q.Where(w => w.TankId == SelectedTank.Id).OrderByDescending(t => t.DateTime).Take(30))).ToList();
+                        TankInventory = new ObservableCollection<TankInventoryEventDTO>(TankInventoryList);
+                        OnPropertyChanged(nameof(TankInventory));
+                        toastService.ShowMessage("Loaded Meter Readings", ToastService.ToastType.Success);
+                    }
+                    catch
+                    {
+                        toastService.ShowMessage("Error occured while loading meter readings", ToastService.ToastType.Error);
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                        OnPropertyChanged(nameof(IsBusy));
+                    }
                 });
             }
             catch
@@ -81,7 +93,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.TankInventoryPage
 
         public async Task AddNew()
         {
-            await NavigationService.PushModalAsync(new ManageTankInventoryPage.ManageTankInventoryPage(SelectedTank, TankInventory.OrderByDescending(t => t.DateTime).FirstOrDefault()));
+            await NavigationService.PushModalAsync(new ManageTankInventoryPage.ManageTankInventoryPage(SelectedTank, TankInventory?.OrderByDescending(t => t.DateTime).FirstOrDefault()));
         }
 
         #region ItemTapped
