@@ -61,7 +61,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.EditMeterReadin
             {
                 var confirmMeterReading = await dataService.ApiEventsMeterreadingeventsPutAsync(meterReadingEventDTO.Id, new UpdateMeterReadingRequest()
                 {
-                    DateTime = new DateTimeOffset(LastReadingDate.AddHours(LastReadingTime.Hours).AddMinutes(LastReadingTime.Minutes).AddHours(-2)),
+                    DateTime = new DateTimeOffset(LastReadingDate.Date.AddHours(LastReadingTime.Hours).AddMinutes(LastReadingTime.Minutes)),
                     Id = meterReadingEventDTO.Id,
                     Temperature = 0,
                     Totalizer = LastReadingValue
