@@ -237,6 +237,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
             if (!canLoadMore)
                 return;
 
+            var generation = reloadGeneration;
             IsBusy = true;
             NotBusy = false;
             OnPropertyChanged(nameof(NotBusy));
@@ -252,7 +253,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
 
                 var items = await dataService.Query<MeterHeadDTO>(apiName, query =>
                 {
-                    query = query.OrderBy(o => o.MeterName).Skip(meterHeads.Count).Take(20);
+                    query = query.OrderBy(o => o.MeterName);
 
                     if (selectedDepot != null)
                     {
@@ -268,6 +269,8 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
                                                  || (w.ReferenceNumber != null && w.ReferenceNumber.ToLower() == search));
                     }
 
+                    query = query.Skip(meterHeads.Count).Take(20);
+
                     return query.AsEnumerable();
                 });
 
@@ -275,6 +278,8 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
                 LoadMoreCommand.RaiseCanExecuteChanged();
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (generation != reloadGeneration)
+                        return;
                     meterHeads.AddRange(items.Where(i => !meterHeads.Any(m => m.Id == i.Id)), NotifyCollectionChangedAction.Add);
                 });
                 toastService.ShowMessage($"Loaded {items.Count()} more items", ToastService.ToastType.Info);
@@ -300,12 +305,12 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
         #region On Property changes
         private void OnSelectedDepotChanged()
         {
-            Task.Run(async () => await Reload());
+            Device.BeginInvokeOnMainThread(async () => await Reload());
         }
 
         protected override void OnSearchChanged(string value)
         {
-            Task.Run(async () => await Reload());
+            Device.BeginInvokeOnMainThread(async () => await Reload());
         }
 
         private async void OnLoadNearbyChanged()
@@ -355,6 +360,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
 
         private async Task Reload()
         {
+            reloadGeneration++;
             canLoadMore = true;
             SelectedMeterHead = null;
             meterHeads.Clear();
@@ -374,6 +380,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
         private DepotDTO selectedDepot;
         private MeterHeadDTO selectedMeterHead;
         private bool canLoadMore = true;
+        private int reloadGeneration;
         private Location currentLocation;
         private bool isLoadNearby;
         private SelectMeterPageType pageType;
