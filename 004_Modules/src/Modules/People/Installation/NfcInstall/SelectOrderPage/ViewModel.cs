@@ -91,7 +91,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.People.Installation.NfcInstall.SelectO
         {
             if (!IsBusy)
             {
-                PersonProductSuiteOrders.Clear();
+                await Device.InvokeOnMainThreadAsync(() => PersonProductSuiteOrders.Clear());
                 canLoadMore = true;
                 await LoadMore();
             }
