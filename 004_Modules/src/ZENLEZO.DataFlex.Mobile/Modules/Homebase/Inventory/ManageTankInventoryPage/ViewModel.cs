@@ -80,7 +80,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.ManageTankInventory
             {
                 await dataService.ApiEventsTankinventoryeventsPostAsync(new CreateTankInventoryEventCommand
                 {
-                    DateTime = LastReadingDate.AddHours(LastReadingTime.Hours).AddMinutes(LastReadingTime.Minutes).AddHours(-2),
+                    DateTime = LastReadingDate.Date.AddHours(LastReadingTime.Hours).AddMinutes(LastReadingTime.Minutes).ToUniversalTime(),
                     TankId = SelectedTank.Id,
                     Temperature = 0,
                     Volume = LastReadingValue,
