@@ -20,6 +20,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.Modals.DepotSelect
 
         private ObservableRangeCollection<DepotDTO> depots;
         private DepotDTO selectedDepot;
+        private int reloadVersion;
 
         public ObservableRangeCollection<DepotDTO> Depots {
             get => depots;
@@ -92,6 +93,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.Modals.DepotSelect
                 return;
             }
 
+            var version = reloadVersion;
             IsBusy = true;
             OnPropertyChanged(nameof(IsBusy));
             try
@@ -109,12 +111,20 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.Modals.DepotSelect
                     return query;
                 });
 
+                if (version != reloadVersion)
+                {
+                    return;
+                }
+
                 CanLoadMore = items.Count() == 20;
                 LoadMoreCommand.RaiseCanExecuteChanged();
 
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    depots.AddRange(items, NotifyCollectionChangedAction.Add);
+                    if (version == reloadVersion)
+                    {
+                        depots.AddRange(items, NotifyCollectionChangedAction.Add);
+                    }
                 });
             }
             catch (Exception e)
@@ -142,6 +152,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.Modals.DepotSelect
         {
             CanLoadMore = true;
             SelectedDepot = null;
+            reloadVersion++;
             depots.Clear();
             LoadMoreCommand.RaiseCanExecuteChanged();
             await LoadMore();
