@@ -89,12 +89,12 @@ namespace ZENLEZO.DataFlex.Mobile.Modules
                 var result = await task;
 
                 if (onSuccess != null)
-                   onSuccess(result);
+                   await onSuccess(result);
             }
             catch (TaskCanceledException tce)
             {
                 if (onCancelled != null) 
-                    onCancelled(tce);
+                    await onCancelled(tce);
 
                 if (raiseExceptions)
                     throw tce;
@@ -102,7 +102,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules
             catch (Exception ex)
             {
                 if (onFailed != null)
-                    onFailed(ex);
+                    await onFailed(ex);
                             
                 if (raiseExceptions)
                     throw ex;
@@ -110,7 +110,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules
             finally
             {
                 if (onComplete != null)
-                    onComplete();
+                    await onComplete();
             }
         }
     }
