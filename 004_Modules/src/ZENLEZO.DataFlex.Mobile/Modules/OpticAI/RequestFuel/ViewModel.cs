@@ -383,10 +383,8 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.OpticAI.RequestFuel
 
                 if (!HasGPSLocationPermission)
                 {
-                    Device.BeginInvokeOnMainThread(async () =>
-                    {
-                        status = await Permissions.RequestAsync<Permissions.LocationWhenInUse>();
-                    });
+                    status = await Device.InvokeOnMainThreadAsync(() => Permissions.RequestAsync<Permissions.LocationWhenInUse>());
+                    HasGPSLocationPermission = status == PermissionStatus.Granted;
                 }
             }
             catch (Exception)
@@ -447,6 +445,8 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.OpticAI.RequestFuel
 
         private async void StartLiterNotifications()
         {
+            try
+            {
             ShowLiterStatus = true;
             var fuelingStatus = new FuelingStatusModel();
             while (!DoneRefueling)
@@ -466,10 +466,17 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.OpticAI.RequestFuel
             StopButtonIsVisible = false;
             ShowLiterStatus = false;
             DoneRefueling = true;
+            }
+            catch (Exception)
+            {
+                ShowError = true;
+            }
         }
 
         private async Task StopRefuelClicked()
         {
+            if (StartFuelingProcessResponse == null)
+                return;
             var response = await dataService.ApiOpticaiTankuTankustoprefuelingprocessAsync(StartFuelingProcessResponse.Data.TransactionId, new TankUStopFuelingProcessRequest
             {
                 StationId = VehicleSelection.MerchantId.ToString(),
