@@ -9,7 +9,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules
     {
         protected override void OnAppearing()
         {
-            Task.Run(async() => {
+            Device.BeginInvokeOnMainThread(async() => {
                 
                 bool isAuthenticated = false;
 
