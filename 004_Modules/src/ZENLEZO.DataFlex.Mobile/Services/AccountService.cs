@@ -119,7 +119,7 @@ namespace ZENLEZO.DataFlex.Mobile.Services
                                 var zenlezoApiResource = clientOptions.resourceServers.FirstOrDefault(fd => fd.apiId == "ZENLEZO.Diamond.Api");
                                 ApiUrl = zenlezoApiResource.endpoint;
                             }
-                            catch (Exception exception) { }
+                            catch (Exception exception) { Crashes.TrackError(exception); throw; }
                         }
                     }
                     IsLoggedIn = !loginResult.IsError;
