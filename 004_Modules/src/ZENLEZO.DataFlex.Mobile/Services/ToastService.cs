@@ -38,6 +38,7 @@ namespace ZENLEZO.DataFlex.Mobile.Services
                 BorderColor = Color.FromHex("#bee5eb"),
                 TextColor = Color.FromHex("#0c5460"),
             };
+            currentMessage = blankMessage;
         }
 
         void ProcessQueue()
