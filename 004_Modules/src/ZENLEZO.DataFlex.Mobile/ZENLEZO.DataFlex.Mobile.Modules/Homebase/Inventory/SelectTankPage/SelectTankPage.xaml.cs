@@ -29,6 +29,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
         private bool canLoadMore = true;
         private Xamarin.Essentials.Location currentLocation;
         private bool isLoadNearby;
+        private int reloadVersion;
 
         public bool NotBusy { get; set; }
         public MvvmHelpers.ObservableRangeCollection<TankDTO> Tanks { get => tanks; 
@@ -158,6 +159,8 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
                 return;
             }
 
+            var version = reloadVersion;
+
             IsBusy = true;
             NotBusy = false;
 
@@ -170,7 +173,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
 
                 if (IsLoadNearby && currentLocation != null)
                 {
-                    url = $"{url}/GetTanksByLocation?Longitude={currentLocation.Longitude}&Latitude={currentLocation.Latitude}";
+                    url = FormattableString.Invariant($"{url}/GetTanksByLocation?Longitude={currentLocation.Longitude}&Latitude={currentLocation.Latitude}");
                 }
                 
                 var items = await dataService.Query<TankDTO>(url, query =>
@@ -203,6 +206,8 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
                     
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (version != reloadVersion)
+                        return;
                     tanks.AddRange(items.Where(i => !tanks.Any(t => t.Id == i.Id)), System.Collections.Specialized.NotifyCollectionChangedAction.Add);
                 });
                 
@@ -229,11 +234,11 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
         }
         private void OnSelectedDepotChanged()
         {
-            Task.Run(async () => { await Reload(); });
+            Device.BeginInvokeOnMainThread(async () => { await Reload(); });
         }
         protected override void OnSearchChanged(string value)
         {
-            Task.Run(async () => { await Reload(); });
+            Device.BeginInvokeOnMainThread(async () => { await Reload(); });
         }
         private async void OnLoadNearbyChanged()
         {
@@ -282,6 +287,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
         {
             canLoadMore = true;
             SelectedTank = null;
+            reloadVersion++;
             tanks.Clear();
             LoadMoreCommand.RaiseCanExecuteChanged();
             await LoadMore();
