@@ -22,12 +22,15 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SetMeterLocatio
         public double Lattitude { get; set; }
         public double Longitude { get; set; }
 
+        private Task refreshTask;
+        private bool hasLocation;
+
         private readonly ApiDataService dataService = DependencyService.Resolve<ApiDataService>();
         private readonly ToastService toastService = DependencyService.Resolve<ToastService>();
 
         public ViewModel()
         {
-            Task.Run(async () =>
+            refreshTask = Task.Run(async () =>
             {
                 await RefreshLocation();
                 return;
@@ -42,6 +45,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SetMeterLocatio
                 
                 Longitude = location.Longitude;
                 Lattitude = location.Latitude;
+                hasLocation = true;
                 
                 OnPropertyChanged(nameof(Longitude));
                 OnPropertyChanged(nameof(Lattitude));
@@ -76,6 +80,16 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SetMeterLocatio
             {
                 await Cancel();
                 return;
+            }
+
+            if (refreshTask != null)
+                await refreshTask;
+
+            if (!hasLocation)
+            {
+                await RefreshLocation();
+                if (!hasLocation)
+                    return;
             }
 
             try
