@@ -85,9 +85,21 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Maintenance.CalibrateTank.Ca
                 OnPropertyChanged("IsBusy");
                 OnPropertyChanged("Title");
 
-                _ = Task.Run(async () =>
+                Xamarin.Forms.Device.BeginInvokeOnMainThread(async () =>
                 {
-                    await Refresh();
+                    try
+                    {
+                        await Refresh();
+                    }
+                    catch
+                    {
+                        toastService.ShowMessage("Error occured while loading meter readings", ToastService.ToastType.Error);
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                        OnPropertyChanged("IsBusy");
+                    }
                 });
             }
             catch
