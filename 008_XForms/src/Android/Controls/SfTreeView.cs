@@ -946,6 +946,10 @@ namespace Syncfusion.Android.TreeView
 
         void ITreeCollectionView.ChildItemsSourceChanged(TreeViewNode node, int oldChildNodesCount, int newChildNodescount, PropertyChangedEventArgs e)
         {
+            if (!this.IsViewLoaded || this.IsInDisposing)
+            {
+                return;
+            }
             var index = this.View.RootNode.IndexOf(node) + 1;
             this.UpdateLineIndex(NotifyCollectionChangedAction.Remove,index,oldChildNodesCount);
             this.UpdateLineIndex(NotifyCollectionChangedAction.Add, index, newChildNodescount);
@@ -1020,8 +1024,6 @@ namespace Syncfusion.Android.TreeView
 
             this.IsInDisposing = true;
             
-            base.Dispose(disposing);
-            
             for (int i = 0; i < this.ChildCount; i++) {
                 this.RemoveViewAt(0);
                 GC.Collect();
@@ -1062,6 +1064,7 @@ namespace Syncfusion.Android.TreeView
             }
            
             this.ExtendedScrollView = null;
+            base.Dispose(disposing);
             this.FormsTreeView = null;         
         }
 
@@ -1097,7 +1100,7 @@ namespace Syncfusion.Android.TreeView
         {
             if (this.ExtendedScrollView != null)
             {
-                this.ExtendedScrollView.Layout(left, top, right, bottom - top);
+                this.ExtendedScrollView.Layout(0, 0, right - left, bottom - top);
             }
         }
 
@@ -1338,7 +1341,7 @@ namespace Syncfusion.Android.TreeView
                 return;
             }
             this.LayoutManager.ResetTreeViewItems(ItemType.Container, false);
-            if (this.Nodes.Count > 0 && this.SelectedItems.Count > 0 && this.ItemsSource == null)
+            if (this.Nodes.Count > 0 && this.SelectedItems.Count > 0)
             {
                 this.LayoutManager.UpdateSelectedItems();
                 this.TreeNodeContainer.InvalidateForceLayout();
