@@ -165,7 +165,7 @@ namespace Syncfusion.Android.TreeView
 
             }
 
-            return false;
+            return true;
         }
 
         private List<object> RemoveSelectedTreeNodeItems(TreeViewNode treeViewNode)
