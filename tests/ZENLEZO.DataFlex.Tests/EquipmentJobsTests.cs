@@ -154,8 +154,8 @@ namespace ZENLEZO.DataFlex.Tests
             Assert.Contains("Odo reset sucesfully.", phone.Do("tap Confirm"));
             phone.Do("type Registration Number ABC123GP");
             var screen = phone.Do("tap Search");
-            // Recorded at the date and time sent: the picked local time less the page's fixed 2 h (this machine keeps UTC).
-            Assert.Contains("Current Odo: 150000\nCurrent Hours: 3450\nLast Event: 2026-12-11 05:30:00", screen);
+            // Recorded at the date and time sent: the picked local time (this machine keeps UTC).
+            Assert.Contains("Current Odo: 150000\nCurrent Hours: 3450\nLast Event: 2026-12-11 07:30:00", screen);
         }
     }
 }

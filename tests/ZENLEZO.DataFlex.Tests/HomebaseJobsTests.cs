@@ -77,13 +77,13 @@ namespace ZENLEZO.DataFlex.Tests
             Assert.Contains("Meter Reading: [5710.25]", phone.Do("tap Add"));
             phone.Do("type Meter Reading 5750");
             // Offered at the last reading's 10/12/2026 06:00: the picker keeps the date alone, as a phone's does.
-            Assert.Contains("- Date: 10/12/2026 04:00 · Reading: 5750", phone.Do("tap Confirm"));
+            Assert.Contains("- Date: 10/12/2026 06:00 · Reading: 5750", phone.Do("tap Confirm"));
             phone.Do("tap Add");
             phone.Do("type Meter Reading 5800");
             phone.Do("type Date 2026-12-09");
             phone.Do("type Time 07:30");
-            // The page sends the picked local time less its fixed 2 h (this machine keeps UTC).
-            Assert.Contains("- Date: 09/12/2026 05:30 · Reading: 5800", phone.Do("tap Confirm"));
+            // The page sends the picked local time.
+            Assert.Contains("- Date: 09/12/2026 07:30 · Reading: 5800", phone.Do("tap Confirm"));
             lock (store.Gate)
                 Assert.Contains(store.MeterReadingEvents, e => e.MeterHeadId == 2 && e.Totalizer == 5800m);
         }

@@ -134,7 +134,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Details
                         DateTime time = tme.AddSeconds(readingTime.Seconds);
                         UpdateVehicleOdoResetCommand cmd = new UpdateVehicleOdoResetCommand
                         {
-                            DateTime = new DateTime(NewReadingDate.Year, NewReadingDate.Month, NewReadingDate.Day).AddHours(-2),
+                            DateTime = new DateTime(NewReadingDate.Year, NewReadingDate.Month, NewReadingDate.Day).ToUniversalTime(),
                             Time = time.ToString("HH:mm:ss"),
                             Odo = Convert.ToInt32(LastOdo),
                             Hours = Convert.ToInt32(LastHours),

@@ -81,7 +81,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.NewMeterReading
                 localDate = localDate.AddMinutes(LastReadingTime.Minutes);
                 Int64 result = await dataService.ApiEventsMeterreadingeventsPostAsync(new CreateManualMeterReadingRequest
                 {
-                    DateTime = localDate.AddHours(-2),
+                    DateTime = localDate,
                     ForceSave = true,
                     MeterHeadId = SelectedMeterHead.Id,
                     Temperature = 0.0M,// Nullable decimal Temperature {get; set; } 

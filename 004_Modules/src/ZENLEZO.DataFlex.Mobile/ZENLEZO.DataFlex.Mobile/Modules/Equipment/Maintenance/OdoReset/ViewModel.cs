@@ -150,7 +150,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Maintenance.OdoReset
                 var newdatetime = time.AddSeconds(newTime.Seconds);
 
                 UpdateVehicleOdoResetCommand model = new UpdateVehicleOdoResetCommand();
-                model.DateTime = new DateTime(NewReadingDate.Year, NewReadingDate.Month, NewReadingDate.Day).AddHours(-2);
+                model.DateTime = new DateTime(NewReadingDate.Year, NewReadingDate.Month, NewReadingDate.Day).ToUniversalTime();
                 model.Time = newdatetime.ToString("HH:mm:ss");
                 model.Odo = Convert.ToInt32(LastOdo);
                 model.Hours = Convert.ToInt32(LastHours);
