@@ -248,7 +248,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
                 var apiName = "wetstock/MeterHeads";
                 if (IsLoadNearby && currentLocation != null)
                 {
-                    apiName = $"{apiName}/GetMeterHeadsByLocation?Longitude={currentLocation.Longitude}&Latitude={currentLocation.Latitude}";
+                    apiName = FormattableString.Invariant($"{apiName}/GetMeterHeadsByLocation?Longitude={currentLocation.Longitude}&Latitude={currentLocation.Latitude}");
                 }
 
                 var items = await dataService.Query<MeterHeadDTO>(apiName, query =>
