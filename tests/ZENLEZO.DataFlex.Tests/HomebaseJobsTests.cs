@@ -118,7 +118,7 @@ namespace ZENLEZO.DataFlex.Tests
 
             Assert.Contains("Meter Reading: [5710.25]", phone.Do("tap Edit"));
             phone.Do("type Meter Reading 5720.5");
-            Assert.Contains("Reading: 5720.5", phone.Do("tap Confirm"));
+            Assert.Contains("- Date: 10/12/2026 06:00 · Reading: 5720.5", phone.Do("tap Confirm"));
             lock (store.Gate)
                 Assert.Equal(5720.5m, store.MeterReadingEvents.Single(e => e.Id == 5).Totalizer);
         }
@@ -171,13 +171,13 @@ namespace ZENLEZO.DataFlex.Tests
             Assert.Contains("Volume: 15200.0", history);
             Assert.Contains("Tank Reading: [10400.0]", phone.Do("tap Add"));
             phone.Do("type Tank Reading 11000");
-            Assert.Contains("Volume: 11000", phone.Do("tap Confirm"));
+            Assert.Contains("10/12/2026 06:00 · Volume: 11000", phone.Do("tap Confirm"));
             lock (store.Gate)
                 Assert.Equal(12000m, store.TankInventoryEvents.Single(e => e.TankId == 1 && e.Volume == 11000m).Ullage);
             phone.Do("select Volume: 11000");
             phone.Do("tap Edit");
             phone.Do("type Tank Reading 10900");
-            Assert.Contains("Volume: 10900", phone.Do("tap Confirm"));
+            Assert.Contains("10/12/2026 06:00 · Volume: 10900", phone.Do("tap Confirm"));
             lock (store.Gate)
                 Assert.Equal(12100m, store.TankInventoryEvents.Single(e => e.TankId == 1 && e.Volume == 10900m).Ullage);
         }
