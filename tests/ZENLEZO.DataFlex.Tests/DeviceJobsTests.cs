@@ -1,4 +1,4 @@
-// The app's jobs on the stand-in Android device (issue 5, and issue 9's card read), driven as a person would, against the stand-in servers.
+// The app's jobs on the stand-in Android device (and the card read), driven as a person would, against the stand-in servers.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

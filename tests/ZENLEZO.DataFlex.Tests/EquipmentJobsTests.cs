@@ -1,4 +1,4 @@
-// The Equipment jobs (issue 6) on the stand-in device, driven as a person would, against the stand-in servers.
+// The Equipment jobs on the stand-in device, driven as a person would, against the stand-in servers.
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;

@@ -1,4 +1,4 @@
-// The EnhanceOne, Request Fuel and People jobs (issue 8) on the stand-in device, driven as a person would, against the stand-in servers.
+// The EnhanceOne, Request Fuel and People jobs on the stand-in device, driven as a person would, against the stand-in servers.
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;

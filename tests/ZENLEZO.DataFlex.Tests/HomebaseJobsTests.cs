@@ -1,4 +1,4 @@
-// The Homebase jobs (issue 7) on the stand-in Android device, driven as a person would, against the stand-in servers.
+// The Homebase jobs on the stand-in Android device, driven as a person would, against the stand-in servers.
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
