@@ -7,7 +7,7 @@ using ZENLEZO.Data.Api;
 
 namespace ZENLEZO.DataFlex.Tests
 {
-    /// <summary>The Data API client (003) against the stand-in Data API: Query through LinqToOdata, operations, token refresh, errors.</summary>
+    /// <summary>The Data API client against the stand-in Data API: Query through LinqToOdata, operations, token refresh, errors.</summary>
     [Collection("Servers")]
     public class DataApiClientTests
     {

@@ -8,7 +8,7 @@ namespace ZENLEZO.DataFlex.Tests
 {
     public class TreeViewRendererTests
     {
-        // As the Forms Android platform does for an SfTreeView on a page: 008's renderer builds the native tree view from the element.
+        // As the Forms Android platform does for an SfTreeView on a page: the tree-view renderer builds the native tree view from the element.
         [Fact]
         public void TreeViewRendererBuildsNativeTreeViewWithTheItemsAsNodes()
         {

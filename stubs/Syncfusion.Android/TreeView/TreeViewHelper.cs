@@ -1,5 +1,5 @@
 // Stand-in for Syncfusion's native Android TreeView helpers (Syncfusion.SfTreeView.Android; no drawing here): templates, scrolling and relayout
-// for 008's native SfTreeView, compiled into 008's assembly.
+// for the tree-view renderer's native SfTreeView, compiled into the tree-view renderer's assembly.
 using Android.Views;
 using Xamarin.Forms;
 

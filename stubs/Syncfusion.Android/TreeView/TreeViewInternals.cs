@@ -1,6 +1,6 @@
 // Stand-in for Syncfusion's native Android TreeView internals (Syncfusion.SfTreeView.Android; no drawing here): the adapter making a row's
-// expander and content views, the row and container views, and the layout of realized rows. They build on 008's native SfTreeView,
-// so they are compiled into 008's assembly. The stand-in device draws no native views, so no rows are ever realized.
+// expander and content views, the row and container views, and the layout of realized rows. They build on the tree-view renderer's native SfTreeView,
+// so they are compiled into the tree-view renderer's assembly. The stand-in device draws no native views, so no rows are ever realized.
 using System.Collections.Specialized;
 using Android.Content;
 using Android.Views;

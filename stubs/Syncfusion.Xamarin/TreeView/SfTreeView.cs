@@ -1,5 +1,5 @@
 // Stand-in for Syncfusion.XForms.TreeView (Syncfusion.SfTreeView.XForms; no drawing here): the Forms SfTreeView element, its nodes built from
-// ItemsSource (load on demand through LoadOnDemandCommand), its selection and settings, and the hooks its Android renderer (008) calls.
+// ItemsSource (load on demand through LoadOnDemandCommand), its selection and settings, and the hooks its Android renderer calls.
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
