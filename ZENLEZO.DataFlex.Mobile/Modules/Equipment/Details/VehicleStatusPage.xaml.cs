@@ -21,7 +21,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Details
                     isSuccess = (await Services.AccountService.LoginAsync()).IsAuthenticated;
 
                 base.OnAppearing();
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
         public VehicleStatusPage()
         {

@@ -28,7 +28,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Installation.AccutripInstall
                 {
                     authenticated = (await AccountService.LoginAsync()).IsAuthenticated;
                 };
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
     }
 }

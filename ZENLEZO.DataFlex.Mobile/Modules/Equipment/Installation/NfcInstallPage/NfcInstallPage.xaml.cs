@@ -25,7 +25,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Installation.NfcInstallPage
                     loggedIn = (await AccountService.LoginAsync()).IsAuthenticated;
                 }
                 await this.ViewModel.Initialize();
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Maintenance.OdoReset
 
                 while (!isLoggedIn)
                     isLoggedIn = (await AccountService.LoginAsync()).IsAuthenticated;
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
     }
 }

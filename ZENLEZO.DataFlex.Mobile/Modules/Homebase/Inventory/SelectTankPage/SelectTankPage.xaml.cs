@@ -28,7 +28,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Inventory.SelectTankPage
                 }
 
                 await ViewModel.Initialize();
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
     }
 }

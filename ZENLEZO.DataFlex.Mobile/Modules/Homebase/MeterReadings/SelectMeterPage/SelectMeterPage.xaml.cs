@@ -40,7 +40,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.MeterReadings.SelectMeterPage
                     isLoggedIn = (await AccountService.LoginAsync()).IsAuthenticated;
 
                 await ViewModel.Initialize(meterPageType);
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
     }
 }

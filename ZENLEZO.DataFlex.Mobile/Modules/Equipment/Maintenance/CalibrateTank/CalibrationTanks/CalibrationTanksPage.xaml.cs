@@ -24,7 +24,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Maintenance.CalibrateTank.Ca
                 { }
 
                 this.ViewModel.Initialize();
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Equipment.Maintenance.CalibrateTank.Ed
 
 
                 this.ViewModel.Initialize();
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
     }
 }

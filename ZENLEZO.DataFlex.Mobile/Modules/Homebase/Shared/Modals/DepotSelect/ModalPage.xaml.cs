@@ -24,7 +24,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.Homebase.Shared.Modals.DepotSelect
                 while (!isAuthenticated)
                     isAuthenticated = (await AccountService.LoginAsync()).IsAuthenticated;
                 await (BindingContext as ViewModel).Initilize();
-            }).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+            }).AlertWhenFaulted(this);
         }
 
         public DepotDTO SelectedDepot

@@ -29,7 +29,7 @@ namespace ZENLEZO.DataFlex.Mobile.Modules.People.Installation.NfcInstall.SelectO
 				}
 				if(AccountService.IsLoggedIn)
 					await ViewModel.Initialize();
-			}).ContinueWith(t => Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Error", t.Exception.GetBaseException().Message, "OK")), TaskContinuationOptions.OnlyOnFaulted);
+			}).AlertWhenFaulted(this);
 		}
 	}
 }
