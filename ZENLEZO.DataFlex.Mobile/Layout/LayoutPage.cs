@@ -1,15 +1,14 @@
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using ZENLEZO.DataFlex.Mobile.Modules.Shared.Controls.ToastPopup;
 using ZENLEZO.DataFlex.Mobile.Modules.Shared.Views;
 using ZENLEZO.DataFlex.Mobile.Services;
 
 namespace ZENLEZO.DataFlex.Mobile.Layout
 {
     /// <summary>
-    /// The app's frame once logged in: the side menu (NavigationListView) as Master, the main menu in a NavigationPage as Detail,
-    /// and the toast popup fed by the ToastService.
+    /// The app's frame once logged in: the side menu (NavigationListView) as Master, the main menu in a NavigationPage as Detail.
+    /// Toasts show on the page on top, through the ToastPopup in App.xaml's ApplicationHeaderTemplate.
     /// </summary>
     public class LayoutPage : MasterDetailPage
     {
@@ -28,14 +27,7 @@ namespace ZENLEZO.DataFlex.Mobile.Layout
             {
                 Title = "Menu",
                 BackgroundColor = Color.FromHex("#2F546D"),
-                Content = new Grid
-                {
-                    Children =
-                    {
-                        new ScrollView { Content = navigationListView },
-                        new ToastPopup()
-                    }
-                }
+                Content = new ScrollView { Content = navigationListView }
             };
             Detail = new NavigationPage(new MenuPage());
         }

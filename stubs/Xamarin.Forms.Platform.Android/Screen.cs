@@ -224,8 +224,9 @@ namespace Xamarin.Forms.Platform.Android
                 rows.Add(new Row { Line = "# " + page.Title });
             foreach (var child in page.LogicalChildren)
                 Walk(child, rows);
+            // A popup shows where its layout is: on the page shown, visible along its parents.
             foreach (var popup in SfPopupLayout.OpenPopups)
-                if (popup.Content != null)
+                if (popup.Content != null && Ancestors(popup).Contains(page) && Ancestors(popup).OfType<VisualElement>().All(e => e.IsVisible))
                 {
                     var inside = new List<Row>();
                     Walk(popup.Content, inside);

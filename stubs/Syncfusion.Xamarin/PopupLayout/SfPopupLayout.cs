@@ -1,5 +1,5 @@
 // Stand-in for Syncfusion's SfPopupLayout (no windows here): while IsOpen, the popup's content (built from PopupView.ContentTemplate
-// with the layout's BindingContext) is in SfPopupLayout.OpenPopups, the overlay the screen shows on top of every page.
+// with the layout's BindingContext) is in SfPopupLayout.OpenPopups, which the screen shows on top of the page that holds the layout.
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
