@@ -17,7 +17,8 @@ namespace ZENLEZO.DataFlex.Mobile.Modules
                     isAuthenticated = true;
 
                 while (!isAuthenticated)
-                    isAuthenticated = (await AccountService.LoginAsync()).IsAuthenticated;
+                    try { isAuthenticated = (await AccountService.LoginAsync()).IsAuthenticated; }
+                    catch (AccountService.AuthenticationError) { }
 
                     base.OnAppearing();
             });
